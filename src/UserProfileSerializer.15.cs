@@ -1,0 +1,1316 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using S;
+using System.Collections.Generic;
+
+public sealed partial class UserProfileSerializer : TypeModel
+{
+    /// <summary>
+    /// Builds or fills a SportsmanState from the reader, one field at a time. When obj is passed
+    /// in, each field read is merged into that instance. When obj is null, an instance is created
+    /// the first time a field is seen, or at the end if no field is seen. The result is therefore
+    /// never null. Field numbers 61 to 65 and 68 to 70 have no case here, so they fall to the
+    /// default branch like any other unknown number.
+    /// </summary>
+    private static SportsmanState Read(SportsmanState obj, ProtoReader source)
+    {
+        // The body always reaches the return below after the inner loop ends, so this outer loop
+        // finishes in a single pass.
+        while (true)
+        {
+            // These hold the last decoded enum value for fields 2 and 39. They are declared
+            // outside the field loop, so a value set while reading one field is still present when
+            // the next field is read in the same call.
+            PlayerChar playerChar1 = default(PlayerChar);
+            CampaignEventType campaignEventType1 = default(CampaignEventType);
+            // ReadFieldHeader returns zero when the current message or sub-item ends. Any positive
+            // value is the number of the next field to handle.
+            for (int fieldNumber;(fieldNumber = source.ReadFieldHeader()) > 0;)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        // Every case creates the instance lazily before touching it. NoteObject
+                        // records the new instance with the reader, which is needed when reference
+                        // tracking is enabled, so it must happen before any nested data is read.
+                        // The same pattern repeats in each case below.
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Items are appended to the existing list, so repeated occurrences of
+                        // field 1 accumulate rather than replace earlier ones.
+                        List<BattleActionState> list1 = obj.OpenedActions ?? new List<BattleActionState>();
+                        // The field number is captured so the loop below can keep reading
+                        // consecutive entries of the same repeated field.
+                        int num1 = source.FieldNumber;
+                        do
+                        {
+                            // Each entry is a length-delimited sub-message. StartSubItem and
+                            // EndSubItem must be paired so the reader's position and length limit
+                            // are restored after the nested read.
+                            SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                            BattleActionState battleActionState = UserProfileSerializer.Read(default(BattleActionState), source);
+                            ProtoReader.EndSubItem(subItemToken, source);
+                            list1.Add(battleActionState);
+                        }
+                        while (source.TryReadFieldHeader(num1));
+                        continue;
+
+                    case 2:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // The character is stored as a varint. Only 0, 1 and 2 are mapped. Any
+                        // other value goes to ThrowEnumException.
+                        int playerCharValue = source.ReadInt32();
+                        switch (playerCharValue)
+                        {
+                            case 0:
+                                playerChar1 = PlayerChar.PlayerA;
+                                break;
+                            case 1:
+                                playerChar1 = PlayerChar.PlayerB;
+                                break;
+                            case 2:
+                                playerChar1 = PlayerChar.PlayerC;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(PlayerChar), playerCharValue);
+                                break;
+                        }
+                        // The decoded value is assigned after the switch, so the mapping above
+                        // must set playerChar1 on every path that reaches this line.
+                        obj.Character = playerChar1;
+                        continue;
+
+                    case 3:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Like field 1, campaign levels are appended onto any list already present
+                        // on obj.
+                        List<CampaignLevelState> list2 = obj.Levels ?? new List<CampaignLevelState>();
+                        int num2 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                            CampaignLevelState campaignLevelState = UserProfileSerializer.Read(default(CampaignLevelState), source);
+                            ProtoReader.EndSubItem(subItemToken, source);
+                            list2.Add(campaignLevelState);
+                        }
+                        while (source.TryReadFieldHeader(num2));
+                        continue;
+
+                    case 4:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A single nested message. The existing Energy value is passed in so its
+                        // contents are merged rather than rebuilt.
+                        SubItemToken subItemToken1 = ProtoReader.StartSubItem(source);
+                        EnergyState energyState1 = UserProfileSerializer.Read(obj.Energy, source);
+                        ProtoReader.EndSubItem(subItemToken1, source);
+                        // Energy is replaced only when the nested read returns an instance. The
+                        // cast to object makes this a plain reference test, which bypasses any
+                        // overloaded equality on the type.
+                        if ((object)energyState1 != null)
+                        {
+                            obj.Energy = energyState1;
+                            continue;
+                        }
+                        continue;
+
+                    case 5:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A plain varint read. If field 5 appears more than once, the last
+                        // occurrence wins.
+                        obj.RandomSeed = source.ReadInt32();
+                        continue;
+
+                    case 6:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
+                        // The existing tournament data is passed in so that data arriving in
+                        // several pieces merges into one object.
+                        PvpTournamentData pvpTournamentData = UserProfileSerializer.Read(obj.TournamentData, source);
+                        ProtoReader.EndSubItem(subItemToken2, source);
+                        // A null result leaves the current TournamentData as it was.
+                        if (pvpTournamentData != null)
+                        {
+                            obj.TournamentData = pvpTournamentData;
+                            continue;
+                        }
+                        continue;
+
+                    case 7:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
+                        // The rating object is merged with the one already on obj, as with the
+                        // other single nested messages.
+                        EloPlayer eloPlayer = UserProfileSerializer.Read(obj.TournamentRating, source);
+                        ProtoReader.EndSubItem(subItemToken3, source);
+                        if ((object)eloPlayer != null)
+                        {
+                            obj.TournamentRating = eloPlayer;
+                            continue;
+                        }
+                        continue;
+
+                    case 8:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Scalar fields such as this id are overwritten outright. There is no
+                        // merge for a single int.
+                        obj.UserId = source.ReadInt32();
+                        continue;
+
+                    case 9:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.Ingame = source.ReadInt32();
+                        continue;
+
+                    case 10:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.Real = source.ReadInt32();
+                        continue;
+
+                    case 11:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.Experience = source.ReadInt32();
+                        continue;
+
+                    case 12:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Customization parts are appended in the order they appear in the stream.
+                        List<CustomizationPartState> list3 = obj.Customization ?? new List<CustomizationPartState>();
+                        int num3 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
+                            CustomizationPartState customizationPartState = UserProfileSerializer.Read(default(CustomizationPartState), source);
+                            ProtoReader.EndSubItem(subItemToken4, source);
+                            list3.Add(customizationPartState);
+                        }
+                        while (source.TryReadFieldHeader(num3));
+                        continue;
+
+                    case 13:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Repeated strings are not length-prefixed as a group. Each one has its
+                        // own header, and the loop reads consecutive entries of field 13.
+                        List<string> list4 = obj.OwnedProperty ?? new List<string>();
+                        int num4 = source.FieldNumber;
+                        do
+                        {
+                            list4.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num4));
+                        continue;
+
+                    case 14:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Single string fields are assigned only when ReadString returns non-null,
+                        // so a null result leaves the previous value in place.
+                        string str1 = source.ReadString();
+                        if (str1 != null)
+                        {
+                            obj.EquippedWeapon = str1;
+                            continue;
+                        }
+                        continue;
+
+                    case 15:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Notifications are appended to any already present on obj.
+                        List<NotificationContainer> list5 = obj.ActiveNotifications ?? new List<NotificationContainer>();
+                        int num5 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
+                            NotificationContainer notificationContainer = UserProfileSerializer.Read(default(NotificationContainer), source);
+                            ProtoReader.EndSubItem(subItemToken4, source);
+                            list5.Add(notificationContainer);
+                        }
+                        while (source.TryReadFieldHeader(num5));
+                        continue;
+
+                    case 16:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str2 = source.ReadString();
+                        if (str2 != null)
+                        {
+                            obj.Name = str2;
+                            continue;
+                        }
+                        continue;
+
+                    case 17:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str3 = source.ReadString();
+                        if (str3 != null)
+                        {
+                            obj.Country = str3;
+                            continue;
+                        }
+                        continue;
+
+                    case 18:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str4 = source.ReadString();
+                        if (str4 != null)
+                        {
+                            obj.Banner = str4;
+                            continue;
+                        }
+                        continue;
+
+                    case 19:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Quest states are appended, and each entry is read as its own
+                        // sub-message.
+                        List<QuestState> list6 = obj.QuestState ?? new List<QuestState>();
+                        int num6 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
+                            QuestState questState = UserProfileSerializer.Read(default(QuestState), source);
+                            ProtoReader.EndSubItem(subItemToken4, source);
+                            list6.Add(questState);
+                        }
+                        while (source.TryReadFieldHeader(num6));
+                        continue;
+
+                    case 20:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken5 = ProtoReader.StartSubItem(source);
+                        // Quest logic data is merged into the existing instance and replaced only
+                        // when non-null.
+                        QuestLogicData questLogicData = UserProfileSerializer.Read(obj.QuestLogicData, source);
+                        ProtoReader.EndSubItem(subItemToken5, source);
+                        if (questLogicData != null)
+                        {
+                            obj.QuestLogicData = questLogicData;
+                            continue;
+                        }
+                        continue;
+
+                    case 21:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken6 = ProtoReader.StartSubItem(source);
+                        // A separate energy pool with the same shape as field 4. It is read
+                        // through the same EnergyState overload.
+                        EnergyState energyState2 = UserProfileSerializer.Read(obj.PVPEnergy, source);
+                        ProtoReader.EndSubItem(subItemToken6, source);
+                        if ((object)energyState2 != null)
+                        {
+                            obj.PVPEnergy = energyState2;
+                            continue;
+                        }
+                        continue;
+
+                    case 22:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken7 = ProtoReader.StartSubItem(source);
+                        // PvP state is merged into the existing value.
+                        PvpState pvpState = UserProfileSerializer.Read(obj.PvpState, source);
+                        ProtoReader.EndSubItem(subItemToken7, source);
+                        if (pvpState != null)
+                        {
+                            obj.PvpState = pvpState;
+                            continue;
+                        }
+                        continue;
+
+                    case 23:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str5 = source.ReadString();
+                        if (str5 != null)
+                        {
+                            obj.CurrentTournamentId = str5;
+                            continue;
+                        }
+                        continue;
+
+                    case 24:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A plain 32-bit varint, overwritten on each occurrence.
+                        obj.CurrentTournamentPRating = source.ReadInt32();
+                        continue;
+
+                    case 25:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.ReachedTournamentStep = source.ReadInt32();
+                        continue;
+
+                    case 26:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Timestamps are read as 64-bit varints. A 32-bit read would truncate
+                        // them.
+                        obj.CurrentTournamentBeginTimestamp = source.ReadInt64();
+                        continue;
+
+                    case 27:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str6 = source.ReadString();
+                        if (str6 != null)
+                        {
+                            obj.FacebookOpponentId = str6;
+                            continue;
+                        }
+                        continue;
+
+                    case 28:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Locker ids are appended one string per header.
+                        List<string> list7 = obj.UnlockedLockers ?? new List<string>();
+                        int num7 = source.FieldNumber;
+                        do
+                        {
+                            list7.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num7));
+                        continue;
+
+                    case 29:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str7 = source.ReadString();
+                        if (str7 != null)
+                        {
+                            obj.CurrentActionsSetId = str7;
+                            continue;
+                        }
+                        continue;
+
+                    case 30:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.TutorialSteps = source.ReadInt32();
+                        continue;
+
+                    case 31:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.LearnedActions = source.ReadInt32();
+                        continue;
+
+                    case 32:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Style group entries accumulate across repeated occurrences of field 32.
+                        List<StyleGroupState> list8 = obj.StyleGroupState ?? new List<StyleGroupState>();
+                        int num8 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
+                            StyleGroupState styleGroupState = UserProfileSerializer.Read(default(StyleGroupState), source);
+                            ProtoReader.EndSubItem(subItemToken4, source);
+                            list8.Add(styleGroupState);
+                        }
+                        while (source.TryReadFieldHeader(num8));
+                        continue;
+
+                    case 33:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken8 = ProtoReader.StartSubItem(source);
+                        // Win statistics are merged into the existing instance and assigned only
+                        // when non-null.
+                        WinStatistics winStatistics = UserProfileSerializer.Read(obj.WinStatistics, source);
+                        ProtoReader.EndSubItem(subItemToken8, source);
+                        if (winStatistics != null)
+                        {
+                            obj.WinStatistics = winStatistics;
+                            continue;
+                        }
+                        continue;
+
+                    case 34:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Club mission states are appended one sub-message at a time.
+                        List<ClubMissionState> list9 = obj.ClubMissionStates ?? new List<ClubMissionState>();
+                        int num9 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
+                            ClubMissionState clubMissionState = UserProfileSerializer.Read(default(ClubMissionState), source);
+                            ProtoReader.EndSubItem(subItemToken4, source);
+                            list9.Add(clubMissionState);
+                        }
+                        while (source.TryReadFieldHeader(num9));
+                        continue;
+
+                    case 35:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // The property name is used exactly as declared. Entries are appended
+                        // strings.
+                        List<string> list10 = obj.ClubCompletedMisttions ?? new List<string>();
+                        int num10 = source.FieldNumber;
+                        do
+                        {
+                            list10.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num10));
+                        continue;
+
+                    case 36:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str8 = source.ReadString();
+                        if (str8 != null)
+                        {
+                            obj.FacebookId = str8;
+                            continue;
+                        }
+                        continue;
+
+                    case 37:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.IngameInapp = source.ReadInt32();
+                        continue;
+
+                    case 38:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.RealInapp = source.ReadInt32();
+                        continue;
+
+                    case 39:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Field 39 accepts both encodings of a repeated enum. With wire type
+                        // String the values are packed into one length-delimited block. Any other
+                        // wire type means one varint per header. Both paths append to the same
+                        // list.
+                        List<CampaignEventType> list11 = obj.EventTypes ?? new List<CampaignEventType>();
+                        // This is the unpacked path. Each value has its own header, and the loop
+                        // continues while headers for field 39 follow.
+                        if (source.WireType != WireType.String)
+                        {
+                            int num11 = source.FieldNumber;
+                            do
+                            {
+                                // The numbers 0 to 22 map one-to-one onto the named
+                                // CampaignEventType members in order. Any other number goes to
+                                // ThrowEnumException.
+                                int eventTypeValue = source.ReadInt32();
+                                switch (eventTypeValue)
+                                {
+                                    case 0:
+                                        campaignEventType1 = CampaignEventType.Gold;
+                                        break;
+                                    case 1:
+                                        campaignEventType1 = CampaignEventType.Extraboard;
+                                        break;
+                                    case 2:
+                                        campaignEventType1 = CampaignEventType.Upgrade;
+                                        break;
+                                    case 3:
+                                        campaignEventType1 = CampaignEventType.Action;
+                                        break;
+                                    case 4:
+                                        campaignEventType1 = CampaignEventType.Enrichment;
+                                        break;
+                                    case 5:
+                                        campaignEventType1 = CampaignEventType.Minigame;
+                                        break;
+                                    case 6:
+                                        campaignEventType1 = CampaignEventType.Gift;
+                                        break;
+                                    case 7:
+                                        campaignEventType1 = CampaignEventType.Combo;
+                                        break;
+                                    case 8:
+                                        campaignEventType1 = CampaignEventType.Coin;
+                                        break;
+                                    case 9:
+                                        campaignEventType1 = CampaignEventType.Countdown;
+                                        break;
+                                    case 10:
+                                        campaignEventType1 = CampaignEventType.YourTile;
+                                        break;
+                                    case 11:
+                                        campaignEventType1 = CampaignEventType.Step2Pos;
+                                        break;
+                                    case 12:
+                                        campaignEventType1 = CampaignEventType.Intersection;
+                                        break;
+                                    case 13:
+                                        campaignEventType1 = CampaignEventType.Refill;
+                                        break;
+                                    case 14:
+                                        campaignEventType1 = CampaignEventType.EnemyRandomAction;
+                                        break;
+                                    case 15:
+                                        campaignEventType1 = CampaignEventType.EnemyMultiplyAction;
+                                        break;
+                                    case 16:
+                                        campaignEventType1 = CampaignEventType.Step2Home;
+                                        break;
+                                    case 17:
+                                        campaignEventType1 = CampaignEventType.Token;
+                                        break;
+                                    case 18:
+                                        campaignEventType1 = CampaignEventType.CollectStar;
+                                        break;
+                                    case 19:
+                                        campaignEventType1 = CampaignEventType.Portal;
+                                        break;
+                                    case 20:
+                                        campaignEventType1 = CampaignEventType.SwapPowerup;
+                                        break;
+                                    case 21:
+                                        campaignEventType1 = CampaignEventType.GoInLocker;
+                                        break;
+                                    case 22:
+                                        campaignEventType1 = CampaignEventType.Global;
+                                        break;
+                                    default:
+                                        source.ThrowEnumException(typeof(CampaignEventType), eventTypeValue);
+                                        break;
+                                }
+                                // The value appended is campaignEventType1 as the switch left it.
+                                // Keep the mapping complete for every accepted number.
+                                list11.Add(campaignEventType1);
+                            }
+                            while (source.TryReadFieldHeader(num11));
+                            continue;
+                        }
+                        // This is the packed path. The block's length bounds the reads, and
+                        // HasSubValue returns false once the block is exhausted.
+                        SubItemToken subItemToken9 = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
+                        {
+                            // This mapping must stay identical to the unpacked one above, or the
+                            // same data would decode differently depending on how it was written.
+                            int eventTypeValue = source.ReadInt32();
+                            switch (eventTypeValue)
+                            {
+                                case 0:
+                                    campaignEventType1 = CampaignEventType.Gold;
+                                    break;
+                                case 1:
+                                    campaignEventType1 = CampaignEventType.Extraboard;
+                                    break;
+                                case 2:
+                                    campaignEventType1 = CampaignEventType.Upgrade;
+                                    break;
+                                case 3:
+                                    campaignEventType1 = CampaignEventType.Action;
+                                    break;
+                                case 4:
+                                    campaignEventType1 = CampaignEventType.Enrichment;
+                                    break;
+                                case 5:
+                                    campaignEventType1 = CampaignEventType.Minigame;
+                                    break;
+                                case 6:
+                                    campaignEventType1 = CampaignEventType.Gift;
+                                    break;
+                                case 7:
+                                    campaignEventType1 = CampaignEventType.Combo;
+                                    break;
+                                case 8:
+                                    campaignEventType1 = CampaignEventType.Coin;
+                                    break;
+                                case 9:
+                                    campaignEventType1 = CampaignEventType.Countdown;
+                                    break;
+                                case 10:
+                                    campaignEventType1 = CampaignEventType.YourTile;
+                                    break;
+                                case 11:
+                                    campaignEventType1 = CampaignEventType.Step2Pos;
+                                    break;
+                                case 12:
+                                    campaignEventType1 = CampaignEventType.Intersection;
+                                    break;
+                                case 13:
+                                    campaignEventType1 = CampaignEventType.Refill;
+                                    break;
+                                case 14:
+                                    campaignEventType1 = CampaignEventType.EnemyRandomAction;
+                                    break;
+                                case 15:
+                                    campaignEventType1 = CampaignEventType.EnemyMultiplyAction;
+                                    break;
+                                case 16:
+                                    campaignEventType1 = CampaignEventType.Step2Home;
+                                    break;
+                                case 17:
+                                    campaignEventType1 = CampaignEventType.Token;
+                                    break;
+                                case 18:
+                                    campaignEventType1 = CampaignEventType.CollectStar;
+                                    break;
+                                case 19:
+                                    campaignEventType1 = CampaignEventType.Portal;
+                                    break;
+                                case 20:
+                                    campaignEventType1 = CampaignEventType.SwapPowerup;
+                                    break;
+                                case 21:
+                                    campaignEventType1 = CampaignEventType.GoInLocker;
+                                    break;
+                                case 22:
+                                    campaignEventType1 = CampaignEventType.Global;
+                                    break;
+                                default:
+                                    source.ThrowEnumException(typeof(CampaignEventType), eventTypeValue);
+                                    break;
+                            }
+                            list11.Add(campaignEventType1);
+                        }
+                        // Closing the sub-item returns the reader to the parent message after the
+                        // packed block.
+                        ProtoReader.EndSubItem(subItemToken9, source);
+                        continue;
+
+                    case 40:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.CommandSerialNumber = source.ReadInt32();
+                        continue;
+
+                    case 41:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Event weights are appended as sub-messages.
+                        List<CampaignEventWeight> list12 = obj.CampaignEventWeights ?? new List<CampaignEventWeight>();
+                        int num12 = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
+                            CampaignEventWeight campaignEventWeight = UserProfileSerializer.Read(default(CampaignEventWeight), source);
+                            ProtoReader.EndSubItem(subItemToken4, source);
+                            list12.Add(campaignEventWeight);
+                        }
+                        while (source.TryReadFieldHeader(num12));
+                        continue;
+
+                    case 42:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Visited menu names are appended, so duplicates in the data stay
+                        // duplicated.
+                        List<string> list13 = obj.VisitedMenus ?? new List<string>();
+                        int num13 = source.FieldNumber;
+                        do
+                        {
+                            list13.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num13));
+                        continue;
+
+                    case 43:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Like field 39, this int list accepts both packed and unpacked encodings.
+                        List<int> list14 = obj.StatisticFlags ?? new List<int>();
+                        if (source.WireType != WireType.String)
+                        {
+                            int num11 = source.FieldNumber;
+                            do
+                            {
+                                list14.Add(source.ReadInt32());
+                            }
+                            while (source.TryReadFieldHeader(num11));
+                            continue;
+                        }
+                        // Packed block. Varints are read until its length is consumed. An empty
+                        // block adds nothing.
+                        SubItemToken subItemToken10 = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
+                            list14.Add(source.ReadInt32());
+                        ProtoReader.EndSubItem(subItemToken10, source);
+                        continue;
+
+                    case 44:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A varint read as a boolean.
+                        obj.IsUnlockTierSequenceActive = source.ReadBoolean();
+                        continue;
+
+                    case 45:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.AchievementPoints = source.ReadInt32();
+                        continue;
+
+                    case 46:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A 64-bit timestamp, read the same way as field 26.
+                        obj.DailyRewardTimestamp = source.ReadInt64();
+                        continue;
+
+                    case 47:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.DailyRewardIdx = source.ReadInt32();
+                        continue;
+
+                    case 48:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Read as a 32-bit float with fixed-width encoding, not as a varint.
+                        obj.DifficultySkillPoints = source.ReadSingle();
+                        continue;
+
+                    case 49:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        string str9 = source.ReadString();
+                        if (str9 != null)
+                        {
+                            obj.LastVisitedTournamentId = str9;
+                            continue;
+                        }
+                        continue;
+
+                    case 50:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Spotted item ids are appended strings.
+                        List<string> list15 = obj.SpottedItems ?? new List<string>();
+                        int num14 = source.FieldNumber;
+                        do
+                        {
+                            list15.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num14));
+                        continue;
+
+                    case 51:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Another 32-bit float, read the same way as field 48.
+                        obj.PvpSkillPoints = source.ReadSingle();
+                        continue;
+
+                    case 52:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // This int list also accepts both packed and unpacked encodings, appending
+                        // in either case.
+                        List<int> list16 = obj.UsedCustomizationGroup ?? new List<int>();
+                        if (source.WireType != WireType.String)
+                        {
+                            int num11 = source.FieldNumber;
+                            do
+                            {
+                                list16.Add(source.ReadInt32());
+                            }
+                            while (source.TryReadFieldHeader(num11));
+                            continue;
+                        }
+                        // Packed path for field 52. It reads varints until the block ends.
+                        SubItemToken subItemToken11 = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
+                            list16.Add(source.ReadInt32());
+                        ProtoReader.EndSubItem(subItemToken11, source);
+                        continue;
+
+                    case 53:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Version is stored like any other int. No decision in this method depends
+                        // on its value.
+                        obj.Version = source.ReadInt32();
+                        continue;
+
+                    case 54:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken12 = ProtoReader.StartSubItem(source);
+                        // Player statistics are merged into the existing instance. The extra local
+                        // holds the same reference before the null test.
+                        PlayerStatistics playerStatistics = UserProfileSerializer.Read(obj.PlayerStatistics, source);
+                        ProtoReader.EndSubItem(subItemToken12, source);
+                        PlayerStatistics playerStatistics1 = playerStatistics;
+                        if (playerStatistics1 != null)
+                        {
+                            obj.PlayerStatistics = playerStatistics1;
+                            continue;
+                        }
+                        continue;
+
+                    case 55:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken13 = ProtoReader.StartSubItem(source);
+                        // A further energy pool, handled exactly like fields 4, 21 and 59.
+                        EnergyState energyState3 = UserProfileSerializer.Read(obj.MkEnergy, source);
+                        ProtoReader.EndSubItem(subItemToken13, source);
+                        if ((object)energyState3 != null)
+                        {
+                            obj.MkEnergy = energyState3;
+                            continue;
+                        }
+                        continue;
+
+                    case 56:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken14 = ProtoReader.StartSubItem(source);
+                        // Tower state is merged into the existing instance and assigned only when
+                        // non-null.
+                        MkTowerState mkTowerState = UserProfileSerializer.Read(obj.MkTowerState, source);
+                        ProtoReader.EndSubItem(subItemToken14, source);
+                        MkTowerState mkTowerState1 = mkTowerState;
+                        if (mkTowerState1 != null)
+                        {
+                            obj.MkTowerState = mkTowerState1;
+                            continue;
+                        }
+                        continue;
+
+                    case 57:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.TowerMoney = source.ReadInt32();
+                        continue;
+
+                    case 58:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // The property name is used exactly as declared. It is a plain int read.
+                        obj.TowerMoneInapp = source.ReadInt32();
+                        continue;
+
+                    case 59:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken15 = ProtoReader.StartSubItem(source);
+                        // The advertisement energy pool is merged into the existing EnergyState
+                        // when present.
+                        EnergyState energyState4 = UserProfileSerializer.Read(obj.AdvertisementEnergy, source);
+                        ProtoReader.EndSubItem(subItemToken15, source);
+                        if ((object)energyState4 != null)
+                        {
+                            obj.AdvertisementEnergy = energyState4;
+                            continue;
+                        }
+                        continue;
+
+                    case 60:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Receptions are appended one string per header.
+                        List<string> list17 = obj.Receptions ?? new List<string>();
+                        int num15 = source.FieldNumber;
+                        do
+                        {
+                            list17.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num15));
+                        continue;
+
+                    case 66:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // The registration date is read as a 64-bit varint, like the other
+                        // timestamps.
+                        obj.RegistrationDate = source.ReadInt64();
+                        continue;
+
+                    case 67:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        obj.PlayerTotalFight = source.ReadInt32();
+                        continue;
+
+                    case 71:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        SubItemToken subItemToken16 = ProtoReader.StartSubItem(source);
+                        // Tier fight statistics are merged into the existing instance and assigned
+                        // only when non-null.
+                        OnTierFightStatistics tierFightStatistics = UserProfileSerializer.Read(obj.TierFightStatistics, source);
+                        ProtoReader.EndSubItem(subItemToken16, source);
+                        OnTierFightStatistics fightStatistics = tierFightStatistics;
+                        if (fightStatistics != null)
+                        {
+                            obj.TierFightStatistics = fightStatistics;
+                            continue;
+                        }
+                        continue;
+
+                    case 72:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Received message event ids are appended strings.
+                        List<string> list18 = obj.ReceivedMessageEvents ?? new List<string>();
+                        int num16 = source.FieldNumber;
+                        do
+                        {
+                            list18.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num16));
+                        continue;
+
+                    case 73:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A linked account id. It is set only when the string read is non-null.
+                        string str10 = source.ReadString();
+                        if (str10 != null)
+                        {
+                            obj.PlayGamesId = str10;
+                            continue;
+                        }
+                        continue;
+
+                    case 74:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A linked account id. Null leaves the current value in place.
+                        string str11 = source.ReadString();
+                        if (str11 != null)
+                        {
+                            obj.GameCenterId = str11;
+                            continue;
+                        }
+                        continue;
+
+                    case 75:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // Home country is kept separate from Country in field 17. Each is set only
+                        // by its own field number.
+                        string str12 = source.ReadString();
+                        if (str12 != null)
+                        {
+                            obj.HomeCountry = str12;
+                            continue;
+                        }
+                        continue;
+
+                    case 76:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        // A boolean flag read as a varint. The last occurrence wins.
+                        obj.NewLevelUnlocked = source.ReadBoolean();
+                        continue;
+
+                    // The field number is unknown to this type. AppendExtensionData stores its raw
+                    // bytes on obj, so the field survives a later write of the same object instead
+                    // of being dropped. The cast requires SportsmanState to implement IExtensible.
+                    default:
+                        if (obj == null)
+                        {
+                            SportsmanState sportsmanState = new SportsmanState();
+                            ProtoReader.NoteObject(sportsmanState, source);
+                            obj = sportsmanState;
+                        }
+                        source.AppendExtensionData((IExtensible)obj);
+                        continue;
+                }
+            }
+            // Input with no fields, such as an empty message, still produces a new SportsmanState
+            // here rather than returning null.
+            if (obj == null)
+            {
+                SportsmanState sportsmanState = new SportsmanState();
+                ProtoReader.NoteObject(sportsmanState, source);
+                obj = sportsmanState;
+            }
+            return obj;
+        }
+    }
+}

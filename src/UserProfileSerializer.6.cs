@@ -1,0 +1,666 @@
+using System;
+using S;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class UserProfileSerializer : TypeModel
+{
+    /// <summary>
+    /// Merges into the instance passed in. A fresh instance is created only once the first field
+    /// arrives, so a caller's existing object is updated in place rather than replaced.
+    /// </summary>
+    private static CommandMoveUnlockNotification Read(CommandMoveUnlockNotification obj, ProtoReader reader)
+    {
+        int num;
+        // Field header 0 means the end of this message or group. Any positive tag is consumed
+        // here, and a repeated tag simply overwrites the earlier value (last one wins).
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            string str;
+            switch (num)
+            {
+                case 1: // (Tag:1) Field:slotName
+                    // NoteObject registers the new instance with the reader before its fields are
+                    // filled, so references met later in the stream can resolve to this same
+                    // object.
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandMoveUnlockNotification(), reader);
+                    str = reader.ReadString();
+                    // A null result leaves the current value untouched instead of clearing it, so
+                    // merging never wipes a string already set on a caller's object.
+                    if (str != null)
+                    {
+                        obj.slotName = str;
+                    };
+                continue;
+                case 2: // (Tag:2) Field:actionName
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandMoveUnlockNotification(), reader);
+                    str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.actionName = str;
+                    };
+                continue;
+                // Tags this type does not know are kept as extension data rather than dropped.
+                // They go back out through AppendExtensionData when the object is written, so
+                // older code can pass newer fields through.
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandMoveUnlockNotification(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        // An empty message still yields a non-null instance, so callers never receive null from a
+        // Read.
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandMoveUnlockNotification(), reader);
+        return obj;
+    }
+    private static void Write(CommandNewLevelAnimationPassed obj, ProtoWriter writer)
+    // object
+    {
+        // CommandNewLevelAnimationPassed[CommandNewLevelAnimationPassed]
+        if (obj.GetType() != typeof(CommandNewLevelAnimationPassed)) ThrowUnexpectedSubtype(typeof(CommandNewLevelAnimationPassed), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandNewLevelAnimationPassed Read(CommandNewLevelAnimationPassed obj, ProtoReader reader)
+    {
+        int num;
+        // This type has no known fields. Every tag goes to extension data, so its whole content
+        // survives a read-and-write round trip.
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandNewLevelAnimationPassed(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandNewLevelAnimationPassed(), reader);
+        return obj;
+    }
+    private static void Write(CommandOpenNewBanner obj, ProtoWriter writer)
+    // object
+    {
+        // CommandOpenNewBanner[CommandOpenNewBanner]
+        if (obj.GetType() != typeof(CommandOpenNewBanner)) ThrowUnexpectedSubtype(typeof(CommandOpenNewBanner), obj.GetType());
+        string v = obj.BannerId;
+        // Null and "" are both left off the wire. After a read, either one shows up as whatever
+        // value the property had before, not as an empty string.
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandOpenNewBanner Read(CommandOpenNewBanner obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:BannerId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandOpenNewBanner(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.BannerId = str;
+                    };
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandOpenNewBanner(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandOpenNewBanner(), reader);
+        return obj;
+    }
+    private static void Write(CommandOverrideUserId obj, ProtoWriter writer)
+    // object
+    {
+        // CommandOverrideUserId[CommandOverrideUserId]
+        if (obj.GetType() != typeof(CommandOverrideUserId)) ThrowUnexpectedSubtype(typeof(CommandOverrideUserId), obj.GetType());
+        int v = obj.NewId;
+        // Zero is not written, so a reader never sees tag 1 for it. The property then keeps its
+        // constructed value. Varint sizes: 300 encodes as the two bytes 0xAC 0x02, and any
+        // negative Int32 takes 10 bytes.
+        if(v != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandOverrideUserId Read(CommandOverrideUserId obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:NewId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandOverrideUserId(), reader);
+                    // An explicit 0 on the wire is still assigned here, even though this
+                    // serializer never emits one.
+                    int num2 = reader.ReadInt32();
+                    obj.NewId = num2;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandOverrideUserId(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandOverrideUserId(), reader);
+        return obj;
+    }
+    private static void Write(CommandPlayerRegistrationDate obj, ProtoWriter writer)
+    // object
+    {
+        // CommandPlayerRegistrationDate[CommandPlayerRegistrationDate]
+        if (obj.GetType() != typeof(CommandPlayerRegistrationDate)) ThrowUnexpectedSubtype(typeof(CommandPlayerRegistrationDate), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandPlayerRegistrationDate Read(CommandPlayerRegistrationDate obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPlayerRegistrationDate(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandPlayerRegistrationDate(), reader);
+        return obj;
+    }
+    private static void Write(CommandPlayGamesLogin obj, ProtoWriter writer)
+    // object
+    {
+        // CommandPlayGamesLogin[CommandPlayGamesLogin]
+        if (obj.GetType() != typeof(CommandPlayGamesLogin)) ThrowUnexpectedSubtype(typeof(CommandPlayGamesLogin), obj.GetType());
+        string v = obj.PlayGamesUserId;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandPlayGamesLogin Read(CommandPlayGamesLogin obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:PlayGamesUserId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPlayGamesLogin(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.PlayGamesUserId = str;
+                    };
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPlayGamesLogin(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandPlayGamesLogin(), reader);
+        return obj;
+    }
+    private static void Write(CommandProcessStateVersion obj, ProtoWriter writer)
+    // object
+    {
+        // CommandProcessStateVersion[CommandProcessStateVersion]
+        if (obj.GetType() != typeof(CommandProcessStateVersion)) ThrowUnexpectedSubtype(typeof(CommandProcessStateVersion), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandProcessStateVersion Read(CommandProcessStateVersion obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandProcessStateVersion(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandProcessStateVersion(), reader);
+        return obj;
+    }
+    private static void Write(CommandPvpNewTournamentNotification obj, ProtoWriter writer)
+    // object
+    {
+        // CommandPvpNewTournamentNotification[CommandPvpNewTournamentNotification]
+        if (obj.GetType() != typeof(CommandPvpNewTournamentNotification)) ThrowUnexpectedSubtype(typeof(CommandPvpNewTournamentNotification), obj.GetType());
+        string v = obj.TournamentId;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandPvpNewTournamentNotification Read(CommandPvpNewTournamentNotification obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:TournamentId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpNewTournamentNotification(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.TournamentId = str;
+                    };
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpNewTournamentNotification(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpNewTournamentNotification(), reader);
+        return obj;
+    }
+    private static void Write(CommandPvpPrizeNotification obj, ProtoWriter writer)
+    // object
+    {
+        // CommandPvpPrizeNotification[CommandPvpPrizeNotification]
+        if (obj.GetType() != typeof(CommandPvpPrizeNotification)) ThrowUnexpectedSubtype(typeof(CommandPvpPrizeNotification), obj.GetType());
+        string v = obj.PvpTournamentStepId;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandPvpPrizeNotification Read(CommandPvpPrizeNotification obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:PvpTournamentStepId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpPrizeNotification(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.PvpTournamentStepId = str;
+                    };
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpPrizeNotification(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpPrizeNotification(), reader);
+        return obj;
+    }
+    private static void Write(CommandPvpProcessResults obj, ProtoWriter writer)
+    // object
+    {
+        // CommandPvpProcessResults[CommandPvpProcessResults]
+        if (obj.GetType() != typeof(CommandPvpProcessResults)) ThrowUnexpectedSubtype(typeof(CommandPvpProcessResults), obj.GetType());
+        EloRatingGameResult _local = obj.Result;
+        // UNKNOWN is the default and is left off the wire, the same as zero for the integer
+        // fields.
+        if(_local != EloRatingGameResult.UNKNOWN)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            // Each member maps to a fixed wire number that must match the reader's switch below.
+            // Changing a number breaks every stored or in-flight message that used it.
+            EloRatingGameResult val = _local;
+
+             if(val == EloRatingGameResult.UNKNOWN)
+            {
+                ProtoWriter.WriteInt32(0, writer);
+            }
+            else  if(val == EloRatingGameResult.WIN)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else  if(val == EloRatingGameResult.DRAW)
+            {
+                ProtoWriter.WriteInt32(2, writer);
+            }
+            else  if(val == EloRatingGameResult.LOSE)
+            {
+                ProtoWriter.WriteInt32(3, writer);
+            }
+            else
+            {
+                // A value outside the named members, such as an unchecked cast from an integer,
+                // throws instead of being written with a number no reader maps.
+                ProtoWriter.ThrowEnumException(writer, val);
+            }
+        };
+        // Tags 2 to 8 are written in ascending order. The order of the properties in this method
+        // has to follow the tags, not the order the type declares them.
+        int v = obj.PlayerHits;
+        if(v != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v, writer);
+        };
+        int v0 = obj.OpponentPoints;
+        if(v0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v0, writer);
+        };
+        int v1 = obj.OpponentHits;
+        if(v1 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v1, writer);
+        };
+        string v2 = obj.CurrentLevel;
+        if(((v2 != null) && (v2 != "")))
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(v2, writer);
+        };
+        bool v3 = obj.DefendActionUsed;
+        // Only true is written. false is the absent state, so a reader leaves DefendActionUsed as
+        // it was.
+        if(v3 != false)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(v3, writer);
+        };
+        int v4 = obj.Blocks;
+        if(v4 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v4, writer);
+        };
+        int v5 = obj.PlayerPoints;
+        if(v5 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v5, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandPvpProcessResults Read(CommandPvpProcessResults obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:Result
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    // The number read is checked against the known set. Anything other than 0 to 3
+                    // throws, so a newer sender's extra result value fails the whole read rather
+                    // than being kept as an extension.
+                    int num2 = reader.ReadInt32();
+                    EloRatingGameResult eloRatingGameResult = default(EloRatingGameResult);
+                    switch (num2)
+                    {
+                        // An explicit 0 becomes UNKNOWN and is assigned, replacing any result
+                        // already on a merged object.
+                        case 0: eloRatingGameResult = EloRatingGameResult.UNKNOWN;break;
+                        case 1: eloRatingGameResult = EloRatingGameResult.WIN;break;
+                        case 2: eloRatingGameResult = EloRatingGameResult.DRAW;break;
+                        case 3: eloRatingGameResult = EloRatingGameResult.LOSE;break;
+                        default:reader.ThrowEnumException(typeof(EloRatingGameResult), num2);break;
+                    }
+                    // This assignment follows the switch, so it runs only when the number was one
+                    // of the mapped ones.
+                    obj.Result = eloRatingGameResult;
+                continue;
+                case 2: // (Tag:2) Property:PlayerHits
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    int num3 = reader.ReadInt32();
+                    obj.PlayerHits = num3;
+                continue;
+                case 3: // (Tag:3) Property:OpponentPoints
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    int num4 = reader.ReadInt32();
+                    obj.OpponentPoints = num4;
+                continue;
+                case 4: // (Tag:4) Property:OpponentHits
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    int num5 = reader.ReadInt32();
+                    obj.OpponentHits = num5;
+                continue;
+                case 5: // (Tag:5) Property:CurrentLevel
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.CurrentLevel = str;
+                    };
+                continue;
+                case 6: // (Tag:6) Property:DefendActionUsed
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    // Any nonzero varint reads as true.
+                    bool flag = reader.ReadBoolean();
+                    obj.DefendActionUsed = flag;
+                continue;
+                case 7: // (Tag:7) Property:Blocks
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    int num6 = reader.ReadInt32();
+                    obj.Blocks = num6;
+                continue;
+                case 8: // (Tag:8) Property:PlayerPoints
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    int num7 = reader.ReadInt32();
+                    obj.PlayerPoints = num7;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
+        return obj;
+    }
+    private static void Write(CommandQuestNotification obj, ProtoWriter writer)
+    // object
+    {
+        // CommandQuestNotification[CommandQuestNotification]
+        if (obj.GetType() != typeof(CommandQuestNotification)) ThrowUnexpectedSubtype(typeof(CommandQuestNotification), obj.GetType());
+        string v = obj.QuestId;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandQuestNotification Read(CommandQuestNotification obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:QuestId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestNotification(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.QuestId = str;
+                    };
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestNotification(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestNotification(), reader);
+        return obj;
+    }
+    private static void Write(CommandQuestRegisterBattleAction obj, ProtoWriter writer)
+    // object
+    {
+        // CommandQuestRegisterBattleAction[CommandQuestRegisterBattleAction]
+        if (obj.GetType() != typeof(CommandQuestRegisterBattleAction)) ThrowUnexpectedSubtype(typeof(CommandQuestRegisterBattleAction), obj.GetType());
+        // The wire numbers for this enum are not contiguous. 15 and 16 are never emitted, and
+        // PAUSE follows FEATURE_SPECIAL as 17. Adding a member means picking a number not already
+        // taken here and adding the same number wherever this enum is read.
+        BattleActionType _local = obj.ActionType;
+        if(_local != BattleActionType.UNKNOWN)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            BattleActionType val = _local;
+
+             if(val == BattleActionType.UNKNOWN)
+            {
+                ProtoWriter.WriteInt32(0, writer);
+            }
+            else  if(val == BattleActionType.RELOAD)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else  if(val == BattleActionType.BOMB)
+            {
+                ProtoWriter.WriteInt32(2, writer);
+            }
+            else  if(val == BattleActionType.LIGHTNING)
+            {
+                ProtoWriter.WriteInt32(3, writer);
+            }
+            else  if(val == BattleActionType.POP_BUBBLE)
+            {
+                ProtoWriter.WriteInt32(4, writer);
+            }
+            else  if(val == BattleActionType.DEFEND)
+            {
+                ProtoWriter.WriteInt32(5, writer);
+            }
+            else  if(val == BattleActionType.PVP_REVIVE)
+            {
+                ProtoWriter.WriteInt32(6, writer);
+            }
+            else  if(val == BattleActionType.QUICK_SELECT)
+            {
+                ProtoWriter.WriteInt32(7, writer);
+            }
+            else  if(val == BattleActionType.FIRST_GAME)
+            {
+                ProtoWriter.WriteInt32(8, writer);
+            }
+            else  if(val == BattleActionType.ENTER_COMET_MODE)
+            {
+                ProtoWriter.WriteInt32(9, writer);
+            }
+            else  if(val == BattleActionType.RETURN_COMET_MODE)
+            {
+                ProtoWriter.WriteInt32(10, writer);
+            }
+            else  if(val == BattleActionType.FEATURE_INVENTORY)
+            {
+                ProtoWriter.WriteInt32(11, writer);
+            }
+            else  if(val == BattleActionType.FEATURE_PVP)
+            {
+                ProtoWriter.WriteInt32(12, writer);
+            }
+            else  if(val == BattleActionType.FEATURE_PROMOTION)
+            {
+                ProtoWriter.WriteInt32(13, writer);
+            }
+            else  if(val == BattleActionType.FEATURE_SPECIAL)
+            {
+                ProtoWriter.WriteInt32(14, writer);
+            }
+            else  if(val == BattleActionType.PAUSE)
+            {
+                // PAUSE is 17, not 15. The numbers from here on sit two above their position in
+                // this chain. For example, THREE_POWERUPS, the 30th non-UNKNOWN member, is written
+                // as 31.
+                ProtoWriter.WriteInt32(17, writer);
+            }
+            else  if(val == BattleActionType.GIFT)
+            {
+                ProtoWriter.WriteInt32(18, writer);
+            }
+            else  if(val == BattleActionType.ONE_OF_EACH)
+            {
+                ProtoWriter.WriteInt32(19, writer);
+            }
+            else  if(val == BattleActionType.LICK)
+            {
+                ProtoWriter.WriteInt32(20, writer);
+            }
+            else  if(val == BattleActionType.KILL)
+            {
+                ProtoWriter.WriteInt32(21, writer);
+            }
+            else  if(val == BattleActionType.OPEN_SAFE)
+            {
+                ProtoWriter.WriteInt32(22, writer);
+            }
+            else  if(val == BattleActionType.PVP_ENERGY)
+            {
+                ProtoWriter.WriteInt32(23, writer);
+            }
+            else  if(val == BattleActionType.COLOR_FIND)
+            {
+                ProtoWriter.WriteInt32(24, writer);
+            }
+            else  if(val == BattleActionType.COLOR_FIND_PEAK)
+            {
+                ProtoWriter.WriteInt32(25, writer);
+            }
+            else  if(val == BattleActionType.LOSE_LEVEL)
+            {
+                ProtoWriter.WriteInt32(26, writer);
+            }
+            else  if(val == BattleActionType.HINT)
+            {
+                ProtoWriter.WriteInt32(27, writer);
+            }
+            else  if(val == BattleActionType.ENDLESS_ZEN_CARD)
+            {
+                ProtoWriter.WriteInt32(28, writer);
+            }
+            else  if(val == BattleActionType.TRY_AGAIN)
+            {
+                ProtoWriter.WriteInt32(29, writer);
+            }
+            else  if(val == BattleActionType.HEALTH)
+            {
+                ProtoWriter.WriteInt32(30, writer);
+            }
+            else  if(val == BattleActionType.THREE_POWERUPS)
+            {
+                ProtoWriter.WriteInt32(31, writer);
+            }
+            else
+            {
+                // Unmapped values throw before LevelId and IsFirst are written. Whatever the
+                // writer has already taken for this message is left partial.
+                ProtoWriter.ThrowEnumException(writer, val);
+            }
+        };
+        string v = obj.LevelId;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        bool v0 = obj.IsFirst;
+        // Only true is written. A false IsFirst produces no tag 3.
+        if(v0 != false)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(v0, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}
