@@ -15,7 +15,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             // Zero is not written, so reading leaves FrameNum at whatever the object already
             // holds.
             if (val != 0 ) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Negative values take 10 bytes as a varint.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
@@ -28,7 +28,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             // STANDING is the default and is never written. A missing field 5 therefore reads back
             // as the object's current State.
             if (val != global::S.MoveFrameState.STANDING ) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 // These wire numbers are fixed per member and do not depend on the enum's
                 // underlying values. Saved data depends on them, so they must stay identical to
                 // the mapping in Read. For example, FALLING is written as header 0x28 ((5 << 3) |
@@ -61,7 +61,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             global::S.AnimationId val = obj.AnimId;
             // IDLE01 is the default and is omitted, like STANDING above.
             if (val != global::S.AnimationId.IDLE01 ) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 // The 28 animations map to wire numbers 0-27 in declaration order, mirrored in
                 // Read. For example, RUN_F_FWD becomes header 0x30 ((6 << 3) | 0) followed by 0x19
                 // (25). Renumbering any entry breaks existing profiles.
@@ -218,7 +218,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             bool val = obj.IsInTransition;
             // False is omitted; only true is written.
             if (val ) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
             }
         }
@@ -445,7 +445,7 @@ case ((int)27):
     private static void Write(global::S.MoveFrameState obj, global::ProtoBuf.ProtoWriter writer) {
 
 
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(obj) {
         case global::S.MoveFrameState.STANDING : 
 

@@ -702,7 +702,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 					List<MoveFrameData> list = frames;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each frame is read from null, so a fresh MoveFrameData is always built.
-					MoveFrameData item = Read(null, reader);
+					MoveFrameData item = Read((MoveFrameData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}

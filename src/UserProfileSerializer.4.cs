@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using S = SA.Collections.Teams.Static;
 
 public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 {

@@ -49,7 +49,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         // Read receives without field 1 keeps whatever ActionType it already had.
         if (actionType != S.BattleActionType.ACTION_TYPE_FIRE_BULLET)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             S.BattleActionType num;
             num = actionType;
             switch (num)
@@ -396,7 +396,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         // Read maps it to.
         if (eventType != S.CampaignEventType.EVENT_TYPE_D)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             S.CampaignEventType num;
             num = eventType;
             switch (num)
@@ -650,7 +650,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         // leaves Gender as the receiving object already had it.
         if (gender != S.PlayerChar.PLAYER_TYPE_M)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             S.PlayerChar num;
             num = gender;
             if (num != S.PlayerChar.PLAYER_TYPE_M)

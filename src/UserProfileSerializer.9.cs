@@ -107,7 +107,7 @@ public sealed partial class UserProfileSerializer : TypeModel
     /// </summary>
     private static void Write(global::S.CustomizationPart value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.CustomizationPart.Skin: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -160,7 +160,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             // member is numbered 0 is never written.
             if (tmp != default(global::S.CustomizationPart))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (tmp)
                 {
                     case global::S.CustomizationPart.Skin: ProtoWriter.WriteInt32((int)tmp, dest); break;
@@ -254,7 +254,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.Rating;
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // WriteInt32 on a negative Rating produces a 10-byte varint, because the value is
                 // sign-extended to 64 bits. The field is not zigzag-encoded.
                 ProtoWriter.WriteInt32(tmp, dest);
@@ -264,7 +264,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.PlayedGames;
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -320,7 +320,7 @@ public sealed partial class UserProfileSerializer : TypeModel
     /// </summary>
     private static void Write(global::S.EloRatingGameResult value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.EloRatingGameResult.Victory: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -360,7 +360,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.Amount;
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -368,7 +368,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.LastSpentTimestamp;
             if (tmp != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // The timestamp is written as a plain Int64 varint. Its unit is not fixed here and
                 // must match between writer and reader.
                 ProtoWriter.WriteInt64(tmp, dest);
@@ -427,7 +427,7 @@ public sealed partial class UserProfileSerializer : TypeModel
     /// </summary>
     private static void Write(global::S.EnergyType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.EnergyType.Empty: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -459,7 +459,7 @@ public sealed partial class UserProfileSerializer : TypeModel
     /// </summary>
     private static void Write(global::S.EventState value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.EventState.Registered: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -485,7 +485,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 
     private static void Write(global::S.MessageEventFormatVariableType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.MessageEventFormatVariableType.Text: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -516,7 +516,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 
     private static void Write(global::S.MessageEventSenderType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.MessageEventSenderType.None: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -546,7 +546,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 
     private static void Write(global::S.MessageEventTriggerType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.MessageEventTriggerType.OnCreate: ProtoWriter.WriteInt32((int)value, dest); break;
@@ -594,7 +594,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             // Booleans are written only when true, so false and missing are the same on the wire.
             if (tmp)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -602,7 +602,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.TotalWins;
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -612,7 +612,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.LeaderbardPoints;
             if (tmp != 0L)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -620,7 +620,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.BattleStarted;
             if (tmp)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -628,7 +628,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.LastWinLeaderboardPointsBonus;
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -652,7 +652,7 @@ public sealed partial class UserProfileSerializer : TypeModel
             var tmp = obj.TowerCompleted;
             if (tmp)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -749,7 +749,7 @@ public sealed partial class UserProfileSerializer : TypeModel
     /// </summary>
     private static void Write(global::S.MoneyType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::S.MoneyType.None: ProtoWriter.WriteInt32((int)value, dest); break;

@@ -5,8 +5,6 @@ using S;
 
 public sealed partial class UserProfileSerializer : TypeModel
 {
-    private static readonly Dictionary<System.Type, int> knownTypes;
-
     /// <summary>
     /// Each enum writer below emits field 1 as a varint, then the member's int value. The if/else
     /// chain only checks that the value is a named member, because every branch writes the same

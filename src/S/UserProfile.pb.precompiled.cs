@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace S
-{
     public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::S.PlayerChar obj, global::ProtoBuf.ProtoWriter writer)
@@ -821,5 +819,4 @@ namespace S
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -121,5 +119,4 @@ namespace ProtoBuf.Serializers
             return value;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -5,7 +5,7 @@ using Solvovel;
 using Solvovel.Umm;
 
 // ReSharper disable CheckNamespace
-namespace Solvovel.Cs5.Data
+namespace S
 {
     // Resetting progress was broken in releases 7.2, 7.3 and 7.3.1: after resetting new progress is filled with zeros and new quests
     // are not issued immediately. To fix the situation, special version is used in those releases.

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using ProtoBuf;
 
 // ReSharper disable CheckNamespace
-namespace Solvovel.Cs5.Data.Commands
+namespace S
 {
     #region BASE
 
