@@ -259,6 +259,97 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
+    /// Writes a command message, the mirror of Read above: the timestamp, each nested part that is
+    /// set and the serial number, in ascending field order, then the extension data Read kept.
+    /// </summary>
+    private static void Write(S.Command command, ProtoWriter writer)
+    {
+        if (command.GetType() != typeof(S.Command))
+            ThrowUnexpectedSubtype(typeof(S.Command), command.GetType());
+
+        if (command.Timestamp != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(command.Timestamp, writer);
+        }
+        WriteCommandPart(writer, 2, command.CommandEnergySpend, Write);
+        WriteCommandPart(writer, 3, command.CommandEnergyBuyFull, Write);
+        WriteCommandPart(writer, 4, command.CommandDebugFullEnergy, Write);
+        WriteCommandPart(writer, 5, command.CommandTournamentTryUpdate, Write);
+        WriteCommandPart(writer, 7, command.CommandTournamentProcessResults, Write);
+        WriteCommandPart(writer, 9, command.CommandPvpProcessResults, Write);
+        WriteCommandPart(writer, 10, command.CommandSetActionActive, Write);
+        WriteCommandPart(writer, 13, command.CommandSetGender, Write);
+        WriteCommandPart(writer, 14, command.CommandChangeCustomization, Write);
+        WriteCommandPart(writer, 15, command.CommandBuyProperty, Write);
+        WriteCommandPart(writer, 16, command.CommandChangeWeapon, Write);
+        WriteCommandPart(writer, 17, command.CommandResetCampaignStep, Write);
+        WriteCommandPart(writer, 18, command.CommandAddNewNotification, Write);
+        WriteCommandPart(writer, 22, command.CommandUnlockAll, Write);
+        WriteCommandPart(writer, 23, command.CommandRegistration, Write);
+        WriteCommandPart(writer, 24, command.CommandSetBanner, Write);
+        WriteCommandPart(writer, 25, command.CommandCompleteQuest, Write);
+        WriteCommandPart(writer, 26, command.CommandIncreaseQuestCompletedNumber, Write);
+        WriteCommandPart(writer, 27, command.CommandDeleteQuest, Write);
+        WriteCommandPart(writer, 29, command.CommandQuestRegisterBattleAction, Write);
+        WriteCommandPart(writer, 30, command.CommandClearOldLevelId, Write);
+        WriteCommandPart(writer, 31, command.CommandSetPvpState, Write);
+        WriteCommandPart(writer, 32, command.CommandSetFacebookOpponentId, Write);
+        WriteCommandPart(writer, 33, command.CommandSetStyle, Write);
+        WriteCommandPart(writer, 35, command.CommandBuyMoney, Write);
+        WriteCommandPart(writer, 36, command.CommandTutorInfoPassed, Write);
+        WriteCommandPart(writer, 38, command.CommanPvpUpdateTournament, Write);
+        WriteCommandPart(writer, 40, command.CommandActionLearned, Write);
+        WriteCommandPart(writer, 41, command.CommandClubStartMission, Write);
+        WriteCommandPart(writer, 42, command.CommandClubGiveRevenue, Write);
+        WriteCommandPart(writer, 43, command.CommandClubCompleteMission, Write);
+        WriteCommandPart(writer, 44, command.CommandRegisterBlock, Write);
+        WriteCommandPart(writer, 45, command.CommandClubUpdateAvailableMissions, Write);
+        WriteCommandPart(writer, 46, command.CommandFacebookLogin, Write);
+        WriteCommandPart(writer, 47, command.CommandClubRemoveMissionsWithFriends, Write);
+        if (command.SerialNumber != 0)
+        {
+            ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(command.SerialNumber, writer);
+        }
+        WriteCommandPart(writer, 49, command.CommandRerollQuests, Write);
+        WriteCommandPart(writer, 50, command.CommandReplacePveEvent, Write);
+        WriteCommandPart(writer, 51, command.CommandSetEventTypePlayed, Write);
+        WriteCommandPart(writer, 52, command.CommandSetMenuVisited, Write);
+        WriteCommandPart(writer, 53, command.CommandSetStatisticFlag, Write);
+        WriteCommandPart(writer, 54, command.CommandSetTierUnlockSequence, Write);
+        WriteCommandPart(writer, 55, command.CommandGetQuestRevenue, Write);
+        WriteCommandPart(writer, 56, command.CommandRefreshCampaignEvents, Write);
+        WriteCommandPart(writer, 57, command.CommandClaimDailyReward, Write);
+        WriteCommandPart(writer, 58, command.CommandRegisterSuperFastAttack, Write);
+        WriteCommandPart(writer, 60, command.CommandSetLastVisitedTournamentId, Write);
+        WriteCommandPart(writer, 61, command.CommandDebugDailyReward, Write);
+        WriteCommandPart(writer, 62, command.CommandSetItemSpotted, Write);
+        WriteCommandPart(writer, 63, command.CommandInviteFriendToClub, Write);
+        WriteCommandPart(writer, 64, command.CommandCheckClubFriendsCount, Write);
+        WriteCommandPart(writer, 65, command.CommandCompleteQuestUseFocus, Write);
+        WriteCommandPart(writer, 66, command.CommandRegisterQuestNonStopAttack, Write);
+        WriteCommandPart(writer, 67, command.CommandSetColor, Write);
+        WriteCommandPart(writer, 68, command.CommandProcessStateVersion, Write);
+        WriteCommandPart(writer, 69, command.CommandResetEnergySpentTimestamp, Write);
+        WriteCommandPart(writer, 70, command.CommandOverrideUserId, Write);
+        WriteCommandPart(writer, 71, command.CommandResetShowed, Write);
+        WriteCommandPart(writer, 72, command.CommandMkTowerStarted, Write);
+        WriteCommandPart(writer, 73, command.CommandGetEnergy, Write);
+        WriteCommandPart(writer, 74, command.CommandMkBattleStarted, Write);
+        WriteCommandPart(writer, 75, command.CommandEnteredLeaderboardScreen, Write);
+        WriteCommandPart(writer, 77, command.CommandAdvertisementForMkEnergy, Write);
+        WriteCommandPart(writer, 78, command.CommandRemoveNotificationToIndex, Write);
+        WriteCommandPart(writer, 79, command.CommandPlayerRegistrationDate, Write);
+        WriteCommandPart(writer, 80, command.CommandCleanPlayerFightStaticTier, Write);
+        WriteCommandPart(writer, 81, command.CommandMessageEventReceived, Write);
+        WriteCommandPart(writer, 82, command.CommandPlayGamesLogin, Write);
+        WriteCommandPart(writer, 83, command.CommandGameCenterLogin, Write);
+        WriteCommandPart(writer, 84, command.CommandNewLevelAnimationPassed, Write);
+        ProtoWriter.AppendExtensionData(command, writer);
+    }
+
+    /// <summary>
     /// Reads one length-delimited nested message and merges it into the existing value for that
     /// field. Passing the current value lets a field repeated in the stream merge into the earlier
     /// instance instead of replacing it, as protobuf requires for embedded messages.
@@ -278,6 +369,20 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         // when the nested reader produced an object.
         if (value != null)
             assign(value);
+    }
+
+    /// <summary>
+    /// Writes one nested part as a length-delimited sub-message under the given field number. A
+    /// null part writes nothing, so Read leaves that property as it was.
+    /// </summary>
+    private static void WriteCommandPart<T>(ProtoWriter writer, int field, T value, Action<T, ProtoWriter> write) where T : class
+    {
+        if (value == null)
+            return;
+        ProtoWriter.WriteFieldHeader(field, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+        write(value, writer);
+        ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>

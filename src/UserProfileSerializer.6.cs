@@ -663,4 +663,431 @@ public sealed partial class UserProfileSerializer : TypeModel
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
     }
+    private static CommandQuestRegisterBattleAction Read(CommandQuestRegisterBattleAction obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:ActionType
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
+                    int num2 = reader.ReadInt32();
+                    BattleActionType battleActionType = default(BattleActionType);
+                    switch (num2)
+                    {
+                        case 0: battleActionType = BattleActionType.UNKNOWN;break;
+                        case 1: battleActionType = BattleActionType.RELOAD;break;
+                        case 2: battleActionType = BattleActionType.BOMB;break;
+                        case 3: battleActionType = BattleActionType.LIGHTNING;break;
+                        case 4: battleActionType = BattleActionType.POP_BUBBLE;break;
+                        case 5: battleActionType = BattleActionType.DEFEND;break;
+                        case 6: battleActionType = BattleActionType.PVP_REVIVE;break;
+                        case 7: battleActionType = BattleActionType.QUICK_SELECT;break;
+                        case 8: battleActionType = BattleActionType.FIRST_GAME;break;
+                        case 9: battleActionType = BattleActionType.ENTER_COMET_MODE;break;
+                        case 10: battleActionType = BattleActionType.RETURN_COMET_MODE;break;
+                        case 11: battleActionType = BattleActionType.FEATURE_INVENTORY;break;
+                        case 12: battleActionType = BattleActionType.FEATURE_PVP;break;
+                        case 13: battleActionType = BattleActionType.FEATURE_PROMOTION;break;
+                        case 14: battleActionType = BattleActionType.FEATURE_SPECIAL;break;
+                        case 17: battleActionType = BattleActionType.PAUSE;break;
+                        case 18: battleActionType = BattleActionType.GIFT;break;
+                        case 19: battleActionType = BattleActionType.ONE_OF_EACH;break;
+                        case 20: battleActionType = BattleActionType.LICK;break;
+                        case 21: battleActionType = BattleActionType.KILL;break;
+                        case 22: battleActionType = BattleActionType.OPEN_SAFE;break;
+                        case 23: battleActionType = BattleActionType.PVP_ENERGY;break;
+                        case 24: battleActionType = BattleActionType.COLOR_FIND;break;
+                        case 25: battleActionType = BattleActionType.COLOR_FIND_PEAK;break;
+                        case 26: battleActionType = BattleActionType.LOSE_LEVEL;break;
+                        case 27: battleActionType = BattleActionType.HINT;break;
+                        case 28: battleActionType = BattleActionType.ENDLESS_ZEN_CARD;break;
+                        case 29: battleActionType = BattleActionType.TRY_AGAIN;break;
+                        case 30: battleActionType = BattleActionType.HEALTH;break;
+                        case 31: battleActionType = BattleActionType.THREE_POWERUPS;break;
+                        default:reader.ThrowEnumException(typeof(BattleActionType), num2);break;
+                    }
+                    obj.ActionType = battleActionType;
+                continue;
+                case 2: // (Tag:2) Property:LevelId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.LevelId = str;
+                    };
+                continue;
+                case 3: // (Tag:3) Property:IsFirst
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
+                    bool flag = reader.ReadBoolean();
+                    obj.IsFirst = flag;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
+        return obj;
+    }
+    private static void Write(CommandRefreshCampaignEvents obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRefreshCampaignEvents[CommandRefreshCampaignEvents]
+        if (obj.GetType() != typeof(CommandRefreshCampaignEvents)) ThrowUnexpectedSubtype(typeof(CommandRefreshCampaignEvents), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRefreshCampaignEvents Read(CommandRefreshCampaignEvents obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRefreshCampaignEvents(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRefreshCampaignEvents(), reader);
+        return obj;
+    }
+    private static void Write(CommandRegisterBlock obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRegisterBlock[CommandRegisterBlock]
+        if (obj.GetType() != typeof(CommandRegisterBlock)) ThrowUnexpectedSubtype(typeof(CommandRegisterBlock), obj.GetType());
+        string v = obj.LevelId;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        int v0 = obj.CountOfBlocks;
+        if(v0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v0, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRegisterBlock Read(CommandRegisterBlock obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:LevelId
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.LevelId = str;
+                    };
+                continue;
+                case 2: // (Tag:2) Property:CountOfBlocks
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
+                    int num2 = reader.ReadInt32();
+                    obj.CountOfBlocks = num2;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
+        return obj;
+    }
+    private static void Write(CommandRegisterQuestNonStopAttack obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRegisterQuestNonStopAttack[CommandRegisterQuestNonStopAttack]
+        if (obj.GetType() != typeof(CommandRegisterQuestNonStopAttack)) ThrowUnexpectedSubtype(typeof(CommandRegisterQuestNonStopAttack), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRegisterQuestNonStopAttack Read(CommandRegisterQuestNonStopAttack obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterQuestNonStopAttack(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterQuestNonStopAttack(), reader);
+        return obj;
+    }
+    private static void Write(CommandRegisterSuperFastAttack obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRegisterSuperFastAttack[CommandRegisterSuperFastAttack]
+        if (obj.GetType() != typeof(CommandRegisterSuperFastAttack)) ThrowUnexpectedSubtype(typeof(CommandRegisterSuperFastAttack), obj.GetType());
+        int v = obj.Counter;
+        if(v != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRegisterSuperFastAttack Read(CommandRegisterSuperFastAttack obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:Counter
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterSuperFastAttack(), reader);
+                    int num2 = reader.ReadInt32();
+                    obj.Counter = num2;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterSuperFastAttack(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterSuperFastAttack(), reader);
+        return obj;
+    }
+    private static void Write(CommandRegistration obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRegistration[CommandRegistration]
+        if (obj.GetType() != typeof(CommandRegistration)) ThrowUnexpectedSubtype(typeof(CommandRegistration), obj.GetType());
+        string v = obj.Name;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        string v0 = obj.Country;
+        if(((v0 != null) && (v0 != "")))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(v0, writer);
+        };
+        bool v1 = obj.SetHomeCountry;
+        if(v1 != false)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(v1, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRegistration Read(CommandRegistration obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:Name
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.Name = str;
+                    };
+                continue;
+                case 2: // (Tag:2) Property:Country
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
+                    string str2 = reader.ReadString();
+                    if (str2 != null)
+                    {
+                        obj.Country = str2;
+                    };
+                continue;
+                case 3: // (Tag:3) Property:SetHomeCountry
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
+                    bool flag = reader.ReadBoolean();
+                    obj.SetHomeCountry = flag;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
+        return obj;
+    }
+    private static void Write(CommandRemoveNotificationToIndex obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRemoveNotificationToIndex[CommandRemoveNotificationToIndex]
+        if (obj.GetType() != typeof(CommandRemoveNotificationToIndex)) ThrowUnexpectedSubtype(typeof(CommandRemoveNotificationToIndex), obj.GetType());
+        int v = obj.index;
+        if(v != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRemoveNotificationToIndex Read(CommandRemoveNotificationToIndex obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:index
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRemoveNotificationToIndex(), reader);
+                    int num2 = reader.ReadInt32();
+                    obj.index = num2;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRemoveNotificationToIndex(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRemoveNotificationToIndex(), reader);
+        return obj;
+    }
+    private static void Write(CommandReplacePveEvent obj, ProtoWriter writer)
+    // object
+    {
+        // CommandReplacePveEvent[CommandReplacePveEvent]
+        if (obj.GetType() != typeof(CommandReplacePveEvent)) ThrowUnexpectedSubtype(typeof(CommandReplacePveEvent), obj.GetType());
+        string v = obj.CurrentLevel;
+        if(((v != null) && (v != "")))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandReplacePveEvent Read(CommandReplacePveEvent obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:CurrentLevel
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandReplacePveEvent(), reader);
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.CurrentLevel = str;
+                    };
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandReplacePveEvent(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandReplacePveEvent(), reader);
+        return obj;
+    }
+    private static void Write(CommandRerollQuests obj, ProtoWriter writer)
+    // object
+    {
+        // CommandRerollQuests[CommandRerollQuests]
+        if (obj.GetType() != typeof(CommandRerollQuests)) ThrowUnexpectedSubtype(typeof(CommandRerollQuests), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandRerollQuests Read(CommandRerollQuests obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandRerollQuests(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandRerollQuests(), reader);
+        return obj;
+    }
+    private static void Write(CommandResetCampaignStep obj, ProtoWriter writer)
+    // object
+    {
+        // CommandResetCampaignStep[CommandResetCampaignStep]
+        if (obj.GetType() != typeof(CommandResetCampaignStep)) ThrowUnexpectedSubtype(typeof(CommandResetCampaignStep), obj.GetType());
+        CampaignTier _local = obj.Tier;
+        if(_local != default(CampaignTier))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            CampaignTier val = _local;
+
+             if((val >= (CampaignTier)0) && (val <= (CampaignTier)30))
+            {
+                ProtoWriter.WriteInt32((int)val, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, val);
+            }
+        };
+        int v = obj.Step;
+        if(v != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(v, writer);
+        };
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandResetCampaignStep Read(CommandResetCampaignStep obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                case 1: // (Tag:1) Property:Tier
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
+                    int num2 = reader.ReadInt32();
+                    CampaignTier campaignTier = default(CampaignTier);
+                    if((num2 >= 0) && (num2 <= 30))
+                    {
+                        campaignTier = (CampaignTier)num2;
+                    }
+                    else
+                    {
+                        reader.ThrowEnumException(typeof(CampaignTier), num2);
+                    }
+                    obj.Tier = campaignTier;
+                continue;
+                case 2: // (Tag:2) Property:Step
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
+                    int num3 = reader.ReadInt32();
+                    obj.Step = num3;
+                continue;
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
+        return obj;
+    }
+    private static void Write(CommandResetEnergySpentTimestamp obj, ProtoWriter writer)
+    // object
+    {
+        // CommandResetEnergySpentTimestamp[CommandResetEnergySpentTimestamp]
+        if (obj.GetType() != typeof(CommandResetEnergySpentTimestamp)) ThrowUnexpectedSubtype(typeof(CommandResetEnergySpentTimestamp), obj.GetType());
+        // (0:extensible)
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static CommandResetEnergySpentTimestamp Read(CommandResetEnergySpentTimestamp obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+             switch (num) {
+                default: // (Tag:?)
+                    if (obj == null) ProtoReader.NoteObject(obj = new CommandResetEnergySpentTimestamp(), reader);
+                    reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new CommandResetEnergySpentTimestamp(), reader);
+        return obj;
+    }
 }

@@ -4,6 +4,15 @@ using ProtoBuf.Meta;
 using S;
 public sealed partial class UserProfileSerializer : TypeModel
 {
+    private static void Write(S.CommandResetShowed a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(S.CommandResetShowed))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandResetShowed), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+
     private static S.CommandResetShowed Read(S.CommandResetShowed a, ProtoReader b)
     {
         int fieldNumber;

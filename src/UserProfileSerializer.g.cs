@@ -5,6 +5,715 @@ using System.Collections.Generic;
 
 public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 {
+	private static void Write(S.CommandAchievementUnlocked obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandAchievementUnlocked)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandAchievementUnlocked), obj.GetType());
+		string tmp1 = obj.QuestId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandAchievementUnlocked Read(S.CommandAchievementUnlocked obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandAchievementUnlocked(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandAchievementUnlocked(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.QuestId = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandAchievementUnlocked(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandActionLearned obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandActionLearned)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandActionLearned), obj.GetType());
+		S.TutorialActionFlags tmp1 = obj.Flag;
+		if (tmp1 != default(S.TutorialActionFlags))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			S.TutorialActionFlags val3 = tmp1;
+			if (val3 == S.TutorialActionFlags.TowerPlace)
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			else if (val3 == S.TutorialActionFlags.TowerUpgrade)
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			else if (val3 == S.TutorialActionFlags.WavesStart)
+				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+			else if (val3 == S.TutorialActionFlags.FastMode)
+				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
+			else if (val3 == S.TutorialActionFlags.TowerPlaceEvent)
+				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
+			else if (val3 == S.TutorialActionFlags.TowerUpgradeGold)
+				ProtoBuf.ProtoWriter.WriteInt32(32, writer);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandActionLearned Read(S.CommandActionLearned obj, ProtoBuf.ProtoReader reader)
+	{
+		S.TutorialActionFlags val4 = default;
+		S.TutorialActionFlags val5 = default;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandActionLearned(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandActionLearned(), reader);
+				}
+				int value = reader.ReadInt32();
+				if (value == 1)
+					val4 = S.TutorialActionFlags.TowerPlace;
+				else if (value == 2)
+					val4 = S.TutorialActionFlags.TowerUpgrade;
+				else if (value == 4)
+					val4 = S.TutorialActionFlags.WavesStart;
+				else if (value == 8)
+					val4 = S.TutorialActionFlags.FastMode;
+				else if (value == 16)
+					val4 = S.TutorialActionFlags.TowerPlaceEvent;
+				else if (value == 32)
+					val4 = S.TutorialActionFlags.TowerUpgradeGold;
+				else reader.ThrowEnumException(typeof(S.TutorialActionFlags), value);
+				val5 = val4;
+				obj.Flag = val5;
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandActionLearned(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandAdvertisementForMkEnergy obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandAdvertisementForMkEnergy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandAdvertisementForMkEnergy), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandAdvertisementForMkEnergy Read(S.CommandAdvertisementForMkEnergy obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandAdvertisementForMkEnergy(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandAdvertisementForMkEnergy(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandBatch obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandBatch)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandBatch), obj.GetType());
+		List<S.Command> tmp1 = obj.commandsList;
+		if (tmp1 != null)
+		{
+			var list1 = tmp1;
+			foreach (var item1 in list1)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				SubItemToken token__commandsList = ProtoBuf.ProtoWriter.StartSubItem(item1, writer);
+				Write(item1, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token__commandsList, writer);
+			}
+		}
+		S.SportsmanState tmp2 = obj.State;
+		if (tmp2 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			SubItemToken token__State = ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer);
+			Write(tmp2, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token__State, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandBatch Read(S.CommandBatch obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			List<S.Command> tmp1;
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBatch(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBatch(), reader);
+				}
+				tmp1 = obj.commandsList;
+				int nextField = reader.FieldNumber;
+				do { 
+				SubItemToken token__commandsList = ProtoBuf.ProtoReader.StartSubItem(reader);
+				tmp1.Add(Read((S.Command)null, reader));
+				ProtoBuf.ProtoReader.EndSubItem(token__commandsList, reader);
+				} while (reader.TryReadFieldHeader(nextField));
+	
+				break;
+		case 2:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBatch(), reader);
+				}
+				{
+				SubItemToken token__State = ProtoBuf.ProtoReader.StartSubItem(reader);
+				S.SportsmanState tmp = Read(obj.State, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token__State, reader);
+				if (tmp != null) obj.State = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBatch(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandBuyMoney obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandBuyMoney)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandBuyMoney), obj.GetType());
+		string tmp1 = obj.PacketId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandBuyMoney Read(S.CommandBuyMoney obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBuyMoney(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBuyMoney(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.PacketId = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBuyMoney(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandBuyProperty obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandBuyProperty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandBuyProperty), obj.GetType());
+		string tmp1 = obj.PropertyId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandBuyProperty Read(S.CommandBuyProperty obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBuyProperty(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBuyProperty(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.PropertyId = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBuyProperty(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandChangeCustomization obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandChangeCustomization)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandChangeCustomization), obj.GetType());
+		S.CustomizationPart tmp1 = obj.Part;
+		if (tmp1 != default(S.CustomizationPart))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			S.CustomizationPart val3 = tmp1;
+			if (val3 == default(S.CustomizationPart))
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			else if (val3 == S.CustomizationPart.Head)
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			else if (val3 == S.CustomizationPart.Body)
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			else if (val3 == S.CustomizationPart.Arms)
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+			else if (val3 == S.CustomizationPart.Legs)
+				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+			else if (val3 == S.CustomizationPart.Body_Colored)
+				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+		}
+		string tmp4 = obj.Id;
+		if (tmp4 != null && tmp4 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
+		}
+		string tmp5 = obj.Color;
+		if (tmp5 != null && tmp5 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandChangeCustomization Read(S.CommandChangeCustomization obj, ProtoBuf.ProtoReader reader)
+	{
+		S.CustomizationPart val4 = default;
+		S.CustomizationPart val5 = default;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeCustomization(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeCustomization(), reader);
+				}
+				int value = reader.ReadInt32();
+				if (value == 0)
+					val4 = default;
+				else if (value == 1)
+					val4 = S.CustomizationPart.Head;
+				else if (value == 2)
+					val4 = S.CustomizationPart.Body;
+				else if (value == 3)
+					val4 = S.CustomizationPart.Arms;
+				else if (value == 4)
+					val4 = S.CustomizationPart.Legs;
+				else if (value == 5)
+					val4 = S.CustomizationPart.Body_Colored;
+				else reader.ThrowEnumException(typeof(S.CustomizationPart), value);
+				val5 = val4;
+				obj.Part = val5;
+				break;
+		case 2:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeCustomization(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.Id = tmp;
+				}
+				break;
+		case 3:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeCustomization(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.Color = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeCustomization(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandChangeWeapon obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandChangeWeapon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandChangeWeapon), obj.GetType());
+		string tmp1 = obj.WeaponId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandChangeWeapon Read(S.CommandChangeWeapon obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeWeapon(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeWeapon(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.WeaponId = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandChangeWeapon(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandCheckClubFriendsCount obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandCheckClubFriendsCount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandCheckClubFriendsCount), obj.GetType());
+		int tmp1 = obj.FriendCount;
+		if (tmp1 != default(int))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandCheckClubFriendsCount Read(S.CommandCheckClubFriendsCount obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandCheckClubFriendsCount(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandCheckClubFriendsCount(), reader);
+				}
+				{
+				int tmp = reader.ReadInt32();
+				obj.FriendCount = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandCheckClubFriendsCount(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandClaimDailyReward obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandClaimDailyReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClaimDailyReward), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandClaimDailyReward Read(S.CommandClaimDailyReward obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClaimDailyReward(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClaimDailyReward(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandCleanPlayerFightStaticTier obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandCleanPlayerFightStaticTier)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandCleanPlayerFightStaticTier), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandCleanPlayerFightStaticTier Read(S.CommandCleanPlayerFightStaticTier obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandCleanPlayerFightStaticTier(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandCleanPlayerFightStaticTier(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandClearMkTowerMessages obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandClearMkTowerMessages)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClearMkTowerMessages), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandClearMkTowerMessages Read(S.CommandClearMkTowerMessages obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClearMkTowerMessages(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClearMkTowerMessages(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandClearOldLevelId obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandClearOldLevelId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClearOldLevelId), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandClearOldLevelId Read(S.CommandClearOldLevelId obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClearOldLevelId(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClearOldLevelId(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandClubCompleteMission obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandClubCompleteMission)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClubCompleteMission), obj.GetType());
+		string tmp1 = obj.MissionId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandClubCompleteMission Read(S.CommandClubCompleteMission obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubCompleteMission(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubCompleteMission(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.MissionId = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubCompleteMission(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandClubGiveRevenue obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandClubGiveRevenue)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClubGiveRevenue), obj.GetType());
+		string tmp1 = obj.MissionId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		string tmp2 = obj.RevenueId;
+		if (tmp2 != null && tmp2 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static S.CommandClubGiveRevenue Read(S.CommandClubGiveRevenue obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+			{
+			switch (fieldNumber)
+			{
+		default:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubGiveRevenue(), reader);
+				}
+				reader.AppendExtensionData(obj);
+				break;
+		case 1:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubGiveRevenue(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.MissionId = tmp;
+				}
+				break;
+		case 2:
+				if (obj == null)
+				{
+					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubGiveRevenue(), reader);
+				}
+				{
+				string tmp = reader.ReadString();
+				if (tmp != null) obj.RevenueId = tmp;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubGiveRevenue(), reader);
+		}
+		return obj;
+	}
+	private static void Write(S.CommandClubMissionCompletedNotification obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(S.CommandClubMissionCompletedNotification)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClubMissionCompletedNotification), obj.GetType());
+		string tmp1 = obj.MissionId;
+		if (tmp1 != null && tmp1 != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
 	private static S.CommandClubMissionCompletedNotification Read(S.CommandClubMissionCompletedNotification obj, ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;

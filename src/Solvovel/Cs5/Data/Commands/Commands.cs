@@ -48,7 +48,7 @@ namespace S
     [ProtoInclude(48, typeof(CommandCheckClubFriendsCount))]
     [ProtoInclude(49, typeof(CommandAFKAddRevenue))]
     [ProtoInclude(50, typeof(CommandSelectNonFightEvent))]
-    public class Command : IExtensible
+    public partial class Command : IExtensible
     {
         // Holds fields this build does not know, so they are kept when a command is read and
         // written back.
@@ -65,6 +65,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandBatch
+        : BaseFullCommand
     {
         private readonly List<Command> _commandsList = new List<Command>();
 
@@ -84,6 +85,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandBuyMoney
+        : BaseFullCommand
     {
         /// <summary>
         /// A value equal to DefaultValue is not written to the stream, and reading leaves it at
@@ -96,6 +98,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandBuyProperty
+        : BaseFullCommand
     {
         [ProtoMember(1)]
         [DefaultValue("")]
@@ -104,6 +107,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandChangeCustomization
+        : BaseFullCommand
     {
         /// <summary>
         /// Selects which customization slot Id and Color apply to.
@@ -122,6 +126,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandChangeWeapon
+        : BaseFullCommand
     {
         [ProtoMember(1)]
         [DefaultValue("")]
@@ -130,6 +135,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandCheckClubFriendsCount
+        : BaseFullCommand
     {
         /// <summary>
         /// Count reported by the client. The shown code does not check its range.
@@ -140,26 +146,31 @@ namespace S
 
     [ProtoContract]
     public partial class CommandClaimDailyReward
+        : BaseFullCommand
     {
     }
 
     [ProtoContract]
     public partial class CommandCleanPlayerFightStaticTier
+        : BaseFullCommand
     {
     }
 
     [ProtoContract]
     public partial class CommandClearMkTowerMessages
+        : BaseFullCommand
     {
     }
 
     [ProtoContract]
     public partial class CommandClearOldLevelId
+        : BaseFullCommand
     {
     }
 
     [ProtoContract]
     public partial class CommandClubCompleteMission
+        : BaseFullCommand
     {
         /// <summary>
         /// MissionId is the only payload. Mission lookup happens elsewhere.
@@ -171,6 +182,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandClubGiveRevenue
+        : BaseFullCommand
     {
         [ProtoMember(1)]
         [DefaultValue("")]
@@ -186,6 +198,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandClubMissionCompletedNotification
+        : BaseFullCommand
     {
         [ProtoMember(1)]
         [DefaultValue("")]
@@ -196,6 +209,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandAchievementUnlocked
+        : BaseFullCommand
     {
         [ProtoMember(1)]
         [DefaultValue("")]
@@ -204,6 +218,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandActionLearned
+        : BaseFullCommand
     {
         /// <summary>
         /// A TutorialActionFlags value naming the learned action.
@@ -214,6 +229,7 @@ namespace S
 
     [ProtoContract]
     public partial class CommandAdvertisementForMkEnergy
+        : BaseFullCommand
     {
     }
 

@@ -1,0 +1,52 @@
+namespace S
+{
+    public enum MessageEventFormatVariableType
+    {
+        Text = 0,
+        Gem = 1,
+        Gold = 2,
+        Diamond = 3,
+    }
+
+    public enum MessageEventSenderType
+    {
+        None = 0,
+        Opponent = 1,
+        Player = 2,
+        Merchant = 3,
+    }
+
+    public enum MessageEventTriggerType
+    {
+        OnCreate = 0,
+        OnStart = 1,
+        OnWin = 2,
+        OnLose = 3,
+        OnVipLevelChanged = 4,
+        ByInterval = 5,
+    }
+
+    public enum NotificationMessageType
+    {
+        CommandWeaponUnlockNotification = 0,
+        CommandCustomizationUnlockNotification = 1,
+        CommandMoveUnlockNotification = 2,
+        CommandQuestNotification = 3,
+
+        // Names used by UserProfileSerializer.5.cs
+        NTF_MENU_UNLOCK = CommandWeaponUnlockNotification,
+        NTF_POINT = CommandCustomizationUnlockNotification,
+        NTF_RESULT = CommandMoveUnlockNotification,
+        NTF_MODEL_UPDATE = CommandQuestNotification,
+    }
+
+    public enum TowerMessage
+    {
+        None = 0,
+        New_Rarity_tower = 1,
+
+        // Names used by UserProfileSerializer.5.cs
+        NOTIFY_ERROR = None,
+        NOTIFY_SUCCESS = New_Rarity_tower,
+    }
+}
