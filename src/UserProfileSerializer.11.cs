@@ -690,6 +690,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 				}
 				List<MoveFrameData> frames = obj.Frames;
+				// Frames is get-only and created with its record, so it is never null and the frames go into it.
 				if (frames == null)
 				{
 					frames = new List<MoveFrameData>();

@@ -568,6 +568,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 					ProtoReader.NoteObject(obj, source);
 				}
 				List<WinWithStyleGroup> list = obj.WinsWithStyleGroup;
+				// WinsWithStyleGroup is get-only and created with its object, so it is never null and the wins go into it.
 				if (list == null)
 				{
 					list = new List<WinWithStyleGroup>();
