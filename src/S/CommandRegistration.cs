@@ -1,22 +1,22 @@
 using ProtoBuf;
+using ProtoBuf.Meta;
+using UnityEngine;
 
 namespace S
 {
-    public class CommandRegisterBlock : BaseFullCommand
+    public class CommandRegistration : BaseFullCommand
     {
         [ProtoMember(1)]
-        public string LevelId { get; set; }
+        public string Name { get; set; }
 
         [ProtoMember(2)]
-        public int CountOfBlocks { get; set; }
-    }
-    
-    public class CommandRemoveNotificationToIndex : BaseFullCommand
-    {
+        public string Country { get; set; }
+
         /// <summary>
-        /// Serialized as field 1; the lower-case name does not affect the binary form.
+        /// Number 3 identifies this flag in stored data; reusing it elsewhere misreads older
+        /// commands.
         /// </summary>
-        [ProtoMember(1)]
-        public int index { get; set; }
+        [ProtoMember(3)]
+        public bool SetHomeCountry { get; set; }
     }
 }
