@@ -817,73 +817,73 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
-		case CampaignEventType.EVENT_TALK:
+		case CampaignEventType.EVENT_TYPE_D:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_BATTLE:
+		case CampaignEventType.EVENT_TYPE_NONE:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_ITEM:
+		case CampaignEventType.EVENT_TYPE_ONE_PER_DAY:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_BASE_REPAIR:
+		case CampaignEventType.EVENT_TYPE_GOD_BOARD:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_SKILL_UP:
+		case CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_MS_BLOCK:
+		case CampaignEventType.EVENT_TYPE_DICE_RANGE:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_MASTER_RANK_UP:
+		case CampaignEventType.EVENT_TYPE_BUSINESS_ITEM:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_DAMEGE:
+		case CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_REPAIR:
+		case CampaignEventType.EVENT_TYPE_TRAP_FIELD:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_COST_UP_ALL_PILOT:
+		case CampaignEventType.EVENT_TYPE_FREEZE_FIELD:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_HEAL:
+		case CampaignEventType.EVENT_TYPE_COIN_CASHBACK:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_SORTIE_DROP:
+		case CampaignEventType.EVENT_TYPE_POSITION_FIX:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_BATTLE2:
+		case CampaignEventType.EVENT_TYPE_ONLY_4_MOVES:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_BRANCH:
+		case CampaignEventType.EVENT_TYPE_ONLY_5_MOVES:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_GALLALY:
+		case CampaignEventType.EVENT_TYPE_ONLY_6_MOVES:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_VOICE_PLAY:
+		case CampaignEventType.EVENT_TYPE_PREDESTINATION:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_BGM_PLAY:
+		case CampaignEventType.EVENT_TYPE_STAR_HUNTER:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_CALCULATE_PARAM:
+		case CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_SHOP_OPEN:
+		case CampaignEventType.EVENT_TYPE_DOUBLE_DICE:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_SET_FLAG:
+		case CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_SE_PLAY:
+		case CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_MOVIE_PLAY:
+		case CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
-		case CampaignEventType.EVENT_CLEAR_FLAG:
+		case CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION:
 			ProtoWriter.WriteInt32((int)obj, writer);
 			break;
 		default:

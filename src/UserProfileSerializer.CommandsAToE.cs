@@ -315,15 +315,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 			S.CustomizationPart val3 = tmp1;
 			if (val3 == default(S.CustomizationPart))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val3 == S.CustomizationPart.Head)
+			else if (val3 == S.CustomizationPart.Car)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.CustomizationPart.Body)
+			else if (val3 == S.CustomizationPart.Trail)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.CustomizationPart.Arms)
+			else if (val3 == S.CustomizationPart.Tyre)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			else if (val3 == S.CustomizationPart.Legs)
+			else if (val3 == S.CustomizationPart.Wheel)
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-			else if (val3 == S.CustomizationPart.Body_Colored)
+			else if (val3 == S.CustomizationPart.RoadSign)
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
 		}
@@ -366,15 +366,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				if (value == 0)
 					val4 = default;
 				else if (value == 1)
-					val4 = S.CustomizationPart.Head;
+					val4 = S.CustomizationPart.Car;
 				else if (value == 2)
-					val4 = S.CustomizationPart.Body;
+					val4 = S.CustomizationPart.Trail;
 				else if (value == 3)
-					val4 = S.CustomizationPart.Arms;
+					val4 = S.CustomizationPart.Tyre;
 				else if (value == 4)
-					val4 = S.CustomizationPart.Legs;
+					val4 = S.CustomizationPart.Wheel;
 				else if (value == 5)
-					val4 = S.CustomizationPart.Body_Colored;
+					val4 = S.CustomizationPart.RoadSign;
 				else reader.ThrowEnumException(typeof(S.CustomizationPart), value);
 				val5 = val4;
 				obj.Part = val5;
@@ -969,15 +969,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				S.CustomizationPart val4 = item3;
 				if (val4 == default(S.CustomizationPart))
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-				else if (val4 == S.CustomizationPart.Head)
+				else if (val4 == S.CustomizationPart.Car)
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-				else if (val4 == S.CustomizationPart.Body)
+				else if (val4 == S.CustomizationPart.Trail)
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-				else if (val4 == S.CustomizationPart.Arms)
+				else if (val4 == S.CustomizationPart.Tyre)
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-				else if (val4 == S.CustomizationPart.Legs)
+				else if (val4 == S.CustomizationPart.Wheel)
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-				else if (val4 == S.CustomizationPart.Body_Colored)
+				else if (val4 == S.CustomizationPart.RoadSign)
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val4);
 			}
@@ -1026,15 +1026,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				if (value == 0)
 					val5 = default;
 				else if (value == 1)
-					val5 = S.CustomizationPart.Head;
+					val5 = S.CustomizationPart.Car;
 				else if (value == 2)
-					val5 = S.CustomizationPart.Body;
+					val5 = S.CustomizationPart.Trail;
 				else if (value == 3)
-					val5 = S.CustomizationPart.Arms;
+					val5 = S.CustomizationPart.Tyre;
 				else if (value == 4)
-					val5 = S.CustomizationPart.Legs;
+					val5 = S.CustomizationPart.Wheel;
 				else if (value == 5)
-					val5 = S.CustomizationPart.Body_Colored;
+					val5 = S.CustomizationPart.RoadSign;
 				else reader.ThrowEnumException(typeof(S.CustomizationPart), value); tmp3.Add(val5);
 				} while (reader.TryReadFieldHeader(nextField));
 				}
@@ -1047,15 +1047,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				if (value == 0)
 					val4 = default;
 				else if (value == 1)
-					val4 = S.CustomizationPart.Head;
+					val4 = S.CustomizationPart.Car;
 				else if (value == 2)
-					val4 = S.CustomizationPart.Body;
+					val4 = S.CustomizationPart.Trail;
 				else if (value == 3)
-					val4 = S.CustomizationPart.Arms;
+					val4 = S.CustomizationPart.Tyre;
 				else if (value == 4)
-					val4 = S.CustomizationPart.Legs;
+					val4 = S.CustomizationPart.Wheel;
 				else if (value == 5)
-					val4 = S.CustomizationPart.Body_Colored;
+					val4 = S.CustomizationPart.RoadSign;
 				else reader.ThrowEnumException(typeof(S.CustomizationPart), value); tmp3.Add(val4);
 				}ProtoBuf.ProtoReader.EndSubItem(val8, reader);
 				}
@@ -1117,11 +1117,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 			S.EnergyType val3 = tmp1;
 			if (val3 == default(S.EnergyType))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val3 == S.EnergyType.Race)
+			else if (val3 == S.EnergyType.TimeLimited)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.EnergyType.Grand)
+			else if (val3 == S.EnergyType.GameSession)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.EnergyType.Club)
+			else if (val3 == S.EnergyType.Tower)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
 		}
@@ -1152,11 +1152,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				if (value == 0)
 					val4 = default;
 				else if (value == 1)
-					val4 = S.EnergyType.Race;
+					val4 = S.EnergyType.TimeLimited;
 				else if (value == 2)
-					val4 = S.EnergyType.Grand;
+					val4 = S.EnergyType.GameSession;
 				else if (value == 3)
-					val4 = S.EnergyType.Club;
+					val4 = S.EnergyType.Tower;
 				else reader.ThrowEnumException(typeof(S.EnergyType), value);
 				val5 = val4;
 				obj.EnergyType = val5;
@@ -1222,11 +1222,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 			S.EnergyType val3 = tmp1;
 			if (val3 == default(S.EnergyType))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val3 == S.EnergyType.Race)
+			else if (val3 == S.EnergyType.TimeLimited)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.EnergyType.Grand)
+			else if (val3 == S.EnergyType.GameSession)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.EnergyType.Club)
+			else if (val3 == S.EnergyType.Tower)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
 		}
@@ -1257,11 +1257,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				if (value == 0)
 					val4 = default;
 				else if (value == 1)
-					val4 = S.EnergyType.Race;
+					val4 = S.EnergyType.TimeLimited;
 				else if (value == 2)
-					val4 = S.EnergyType.Grand;
+					val4 = S.EnergyType.GameSession;
 				else if (value == 3)
-					val4 = S.EnergyType.Club;
+					val4 = S.EnergyType.Tower;
 				else reader.ThrowEnumException(typeof(S.EnergyType), value);
 				val5 = val4;
 				obj.EnergyType = val5;
@@ -1290,11 +1290,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 			S.EnergyType val4 = tmp2;
 			if (val4 == default(S.EnergyType))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val4 == S.EnergyType.Race)
+			else if (val4 == S.EnergyType.TimeLimited)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val4 == S.EnergyType.Grand)
+			else if (val4 == S.EnergyType.GameSession)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val4 == S.EnergyType.Club)
+			else if (val4 == S.EnergyType.Tower)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val4);
 		}
@@ -1335,11 +1335,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				if (value == 0)
 					val4 = default;
 				else if (value == 1)
-					val4 = S.EnergyType.Race;
+					val4 = S.EnergyType.TimeLimited;
 				else if (value == 2)
-					val4 = S.EnergyType.Grand;
+					val4 = S.EnergyType.GameSession;
 				else if (value == 3)
-					val4 = S.EnergyType.Club;
+					val4 = S.EnergyType.Tower;
 				else reader.ThrowEnumException(typeof(S.EnergyType), value);
 				val5 = val4;
 				obj.EnergyType = val5;

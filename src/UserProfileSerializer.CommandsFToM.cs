@@ -101,19 +101,19 @@ break; }
         if(val1 != default(S.EnergyType)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(val1) {
-                case S.EnergyType.E_DEFENCE: {
-                    // This line runs only if E_DEFENCE differs from default(S.EnergyType), since
-                    // the outer check skips the default. If E_DEFENCE is the default, it is never
+                case S.EnergyType.Empty: {
+                    // This line runs only if Empty differs from default(S.EnergyType), since
+                    // the outer check skips the default. If Empty is the default, it is never
                     // written and Read restores it from the zero default.
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break; }
-                case S.EnergyType.E_ATTACK: {
+                case S.EnergyType.TimeLimited: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break; }
-                case S.EnergyType.E_SPEED: {
+                case S.EnergyType.GameSession: {
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break; }
-                case S.EnergyType.E_HEALTH: {
+                case S.EnergyType.Tower: {
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break; }
                 default: {
@@ -158,19 +158,19 @@ break; }
                     int i32 = source.ReadInt32();
                     switch(i32) {
                         case (int)0: {
-                            // Wire value 0 maps to default(S.EnergyType). Write treats E_DEFENCE
+                            // Wire value 0 maps to default(S.EnergyType). Write treats Empty
                             // as wire 0 and skips it as the default, so this only round-trips if
-                            // E_DEFENCE is the enum's default.
+                            // Empty is the enum's default.
                             val1 = default(S.EnergyType);
 break; }
                         case (int)1: {
-                            val1 = S.EnergyType.E_ATTACK;
+                            val1 = S.EnergyType.TimeLimited;
 break; }
                         case (int)2: {
-                            val1 = S.EnergyType.E_SPEED;
+                            val1 = S.EnergyType.GameSession;
 break; }
                         case (int)3: {
-                            val1 = S.EnergyType.E_HEALTH;
+                            val1 = S.EnergyType.Tower;
 break; }
                         default: {
                             // Wire numbers other than 0 to 3 throw instead of being kept as
@@ -398,16 +398,16 @@ break; }
         if(val2 != default(S.NotificationMessageType)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch(val2) {
-                case S.NotificationMessageType.NTF_MENU_UNLOCK: {
+                case S.NotificationMessageType.CommandWeaponUnlockNotification: {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break; }
-                case S.NotificationMessageType.NTF_POINT: {
+                case S.NotificationMessageType.CommandCustomizationUnlockNotification: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break; }
-                case S.NotificationMessageType.NTF_RESULT: {
+                case S.NotificationMessageType.CommandMoveUnlockNotification: {
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break; }
-                case S.NotificationMessageType.NTF_MODEL_UPDATE: {
+                case S.NotificationMessageType.CommandQuestNotification: {
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break; }
                 default: {
@@ -421,16 +421,16 @@ break; }
         if(val3 != default(S.EloRatingGameResult)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             switch(val3) {
-                case S.EloRatingGameResult.ELO_DRAW: {
+                case S.EloRatingGameResult.Victory: {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break; }
-                case S.EloRatingGameResult.ELO_WIN: {
+                case S.EloRatingGameResult.Defeat: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break; }
-                case S.EloRatingGameResult.ELO_LOSE: {
+                case S.EloRatingGameResult.Draw: {
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break; }
-                case S.EloRatingGameResult.ELO_DISCONNECT: {
+                case S.EloRatingGameResult.Undefined: {
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break; }
                 default: {
@@ -483,19 +483,19 @@ break; }
                     switch(i32) {
                         case (int)0: {
                             // Wire 0 is written as default(S.NotificationMessageType), not
-                            // NTF_MENU_UNLOCK by name. Write emits 0 for NTF_MENU_UNLOCK only if
+                            // CommandWeaponUnlockNotification by name. Write emits 0 for CommandWeaponUnlockNotification only if
                             // that member is not the default, so both sides agree only when
-                            // NTF_MENU_UNLOCK is the default.
+                            // CommandWeaponUnlockNotification is the default.
                             val2 = default(S.NotificationMessageType);
 break; }
                         case (int)1: {
-                            val2 = S.NotificationMessageType.NTF_POINT;
+                            val2 = S.NotificationMessageType.CommandCustomizationUnlockNotification;
 break; }
                         case (int)2: {
-                            val2 = S.NotificationMessageType.NTF_RESULT;
+                            val2 = S.NotificationMessageType.CommandMoveUnlockNotification;
 break; }
                         case (int)3: {
-                            val2 = S.NotificationMessageType.NTF_MODEL_UPDATE;
+                            val2 = S.NotificationMessageType.CommandQuestNotification;
 break; }
                         default: {
                             // An unknown notification type throws and stops reading the remaining
@@ -515,18 +515,18 @@ break; }
                     switch(i32) {
                         case (int)0: {
                             // Same rule as field 2: wire 0 reads as
-                            // default(S.EloRatingGameResult), which lines up with ELO_DRAW only if
-                            // ELO_DRAW is that default.
+                            // default(S.EloRatingGameResult), which lines up with Victory only if
+                            // Victory is that default.
                             val3 = default(S.EloRatingGameResult);
 break; }
                         case (int)1: {
-                            val3 = S.EloRatingGameResult.ELO_WIN;
+                            val3 = S.EloRatingGameResult.Defeat;
 break; }
                         case (int)2: {
-                            val3 = S.EloRatingGameResult.ELO_LOSE;
+                            val3 = S.EloRatingGameResult.Draw;
 break; }
                         case (int)3: {
-                            val3 = S.EloRatingGameResult.ELO_DISCONNECT;
+                            val3 = S.EloRatingGameResult.Undefined;
 break; }
                         default: {
                             source.ThrowEnumException(typeof(S.EloRatingGameResult), i32);
@@ -731,14 +731,14 @@ break; }
         if(val1 != default(S.TowerMessage)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(val1) {
-                case S.TowerMessage.NOTIFY_ERROR: {
+                case S.TowerMessage.None: {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break; }
-                case S.TowerMessage.NOTIFY_SUCCESS: {
+                case S.TowerMessage.New_Rarity_tower: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break; }
                 default: {
-                    // S.TowerMessage values other than NOTIFY_ERROR and NOTIFY_SUCCESS make the
+                    // S.TowerMessage values other than None and New_Rarity_tower make the
                     // write throw. A new enum member needs a case here and in Read.
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
 break; }
@@ -770,13 +770,13 @@ break; }
                     int i32 = source.ReadInt32();
                     switch(i32) {
                         case (int)0: {
-                            // Wire 0 reads back as default(S.TowerMessage). NOTIFY_ERROR
+                            // Wire 0 reads back as default(S.TowerMessage). None
                             // round-trips only if it is the default, because Write skips the
-                            // default and sends 0 only for a non-default NOTIFY_ERROR.
+                            // default and sends 0 only for a non-default None.
                             val1 = default(S.TowerMessage);
 break; }
                         case (int)1: {
-                            val1 = S.TowerMessage.NOTIFY_SUCCESS;
+                            val1 = S.TowerMessage.New_Rarity_tower;
 break; }
                         default: {
                             // Only wire values 0 and 1 are accepted. Any other number throws

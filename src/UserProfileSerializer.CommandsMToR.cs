@@ -312,28 +312,28 @@ public sealed partial class UserProfileSerializer : TypeModel
         // CommandPvpProcessResults[CommandPvpProcessResults]
         if (obj.GetType() != typeof(CommandPvpProcessResults)) ThrowUnexpectedSubtype(typeof(CommandPvpProcessResults), obj.GetType());
         EloRatingGameResult _local = obj.Result;
-        // UNKNOWN is the default and is left off the wire, the same as zero for the integer
+        // Victory is the default and is left off the wire, the same as zero for the integer
         // fields.
-        if(_local != EloRatingGameResult.UNKNOWN)
+        if(_local != EloRatingGameResult.Victory)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each member maps to a fixed wire number that must match the reader's switch below.
             // Changing a number breaks every stored or in-flight message that used it.
             EloRatingGameResult val = _local;
 
-             if(val == EloRatingGameResult.UNKNOWN)
+             if(val == EloRatingGameResult.Victory)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else  if(val == EloRatingGameResult.WIN)
+            else  if(val == EloRatingGameResult.Defeat)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else  if(val == EloRatingGameResult.DRAW)
+            else  if(val == EloRatingGameResult.Draw)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else  if(val == EloRatingGameResult.LOSE)
+            else  if(val == EloRatingGameResult.Undefined)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
@@ -407,12 +407,12 @@ public sealed partial class UserProfileSerializer : TypeModel
                     EloRatingGameResult eloRatingGameResult = default(EloRatingGameResult);
                     switch (num2)
                     {
-                        // An explicit 0 becomes UNKNOWN and is assigned, replacing any result
+                        // An explicit 0 becomes Victory and is assigned, replacing any result
                         // already on a merged object.
-                        case 0: eloRatingGameResult = EloRatingGameResult.UNKNOWN;break;
-                        case 1: eloRatingGameResult = EloRatingGameResult.WIN;break;
-                        case 2: eloRatingGameResult = EloRatingGameResult.DRAW;break;
-                        case 3: eloRatingGameResult = EloRatingGameResult.LOSE;break;
+                        case 0: eloRatingGameResult = EloRatingGameResult.Victory;break;
+                        case 1: eloRatingGameResult = EloRatingGameResult.Defeat;break;
+                        case 2: eloRatingGameResult = EloRatingGameResult.Draw;break;
+                        case 3: eloRatingGameResult = EloRatingGameResult.Undefined;break;
                         default:reader.ThrowEnumException(typeof(EloRatingGameResult), num2);break;
                     }
                     // This assignment follows the switch, so it runs only when the number was one
@@ -509,134 +509,134 @@ public sealed partial class UserProfileSerializer : TypeModel
         // CommandQuestRegisterBattleAction[CommandQuestRegisterBattleAction]
         if (obj.GetType() != typeof(CommandQuestRegisterBattleAction)) ThrowUnexpectedSubtype(typeof(CommandQuestRegisterBattleAction), obj.GetType());
         // The wire numbers for this enum are not contiguous. 15 and 16 are never emitted, and
-        // PAUSE follows FEATURE_SPECIAL as 17. Adding a member means picking a number not already
+        // BAT_ACCURACY_DOWN follows BAT_ACCURACY_UP as 17. Adding a member means picking a number not already
         // taken here and adding the same number wherever this enum is read.
         BattleActionType _local = obj.ActionType;
-        if(_local != BattleActionType.UNKNOWN)
+        if(_local != BattleActionType.BAT_TACK)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             BattleActionType val = _local;
 
-             if(val == BattleActionType.UNKNOWN)
+             if(val == BattleActionType.BAT_TACK)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else  if(val == BattleActionType.RELOAD)
+            else  if(val == BattleActionType.BAT_SKILL)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else  if(val == BattleActionType.BOMB)
+            else  if(val == BattleActionType.BAT_ROAR)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else  if(val == BattleActionType.LIGHTNING)
+            else  if(val == BattleActionType.BAT_GROWL)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else  if(val == BattleActionType.POP_BUBBLE)
+            else  if(val == BattleActionType.BAT_GUARD)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else  if(val == BattleActionType.DEFEND)
+            else  if(val == BattleActionType.BAT_JUMP)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else  if(val == BattleActionType.PVP_REVIVE)
+            else  if(val == BattleActionType.BAT_ACCELERATE)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
-            else  if(val == BattleActionType.QUICK_SELECT)
+            else  if(val == BattleActionType.BAT_BRAKE)
             {
                 ProtoWriter.WriteInt32(7, writer);
             }
-            else  if(val == BattleActionType.FIRST_GAME)
+            else  if(val == BattleActionType.BAT_RANGE_UP)
             {
                 ProtoWriter.WriteInt32(8, writer);
             }
-            else  if(val == BattleActionType.ENTER_COMET_MODE)
+            else  if(val == BattleActionType.BAT_RANGE_DOWN)
             {
                 ProtoWriter.WriteInt32(9, writer);
             }
-            else  if(val == BattleActionType.RETURN_COMET_MODE)
+            else  if(val == BattleActionType.BAT_NEUTRALIZE)
             {
                 ProtoWriter.WriteInt32(10, writer);
             }
-            else  if(val == BattleActionType.FEATURE_INVENTORY)
+            else  if(val == BattleActionType.BAT_WITHDRAW)
             {
                 ProtoWriter.WriteInt32(11, writer);
             }
-            else  if(val == BattleActionType.FEATURE_PVP)
+            else  if(val == BattleActionType.BAT_POWER_UP)
             {
                 ProtoWriter.WriteInt32(12, writer);
             }
-            else  if(val == BattleActionType.FEATURE_PROMOTION)
+            else  if(val == BattleActionType.BAT_POWER_DOWN)
             {
                 ProtoWriter.WriteInt32(13, writer);
             }
-            else  if(val == BattleActionType.FEATURE_SPECIAL)
+            else  if(val == BattleActionType.BAT_ACCURACY_UP)
             {
                 ProtoWriter.WriteInt32(14, writer);
             }
-            else  if(val == BattleActionType.PAUSE)
+            else  if(val == BattleActionType.BAT_ACCURACY_DOWN)
             {
-                // PAUSE is 17, not 15. The numbers from here on sit two above their position in
-                // this chain. For example, THREE_POWERUPS, the 30th non-UNKNOWN member, is written
+                // BAT_ACCURACY_DOWN is 17, not 15. The numbers from here on sit two above their position in
+                // this chain. For example, BAT_SUP_CHARGED_UP, the 30th non-BAT_TACK member, is written
                 // as 31.
                 ProtoWriter.WriteInt32(17, writer);
             }
-            else  if(val == BattleActionType.GIFT)
+            else  if(val == BattleActionType.BAT_VISIBLE_UP)
             {
                 ProtoWriter.WriteInt32(18, writer);
             }
-            else  if(val == BattleActionType.ONE_OF_EACH)
+            else  if(val == BattleActionType.BAT_VISIBLE_DOWN)
             {
                 ProtoWriter.WriteInt32(19, writer);
             }
-            else  if(val == BattleActionType.LICK)
+            else  if(val == BattleActionType.BAT_SPECIAL)
             {
                 ProtoWriter.WriteInt32(20, writer);
             }
-            else  if(val == BattleActionType.KILL)
+            else  if(val == BattleActionType.BAT_EXPLOSION)
             {
                 ProtoWriter.WriteInt32(21, writer);
             }
-            else  if(val == BattleActionType.OPEN_SAFE)
+            else  if(val == BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED)
             {
                 ProtoWriter.WriteInt32(22, writer);
             }
-            else  if(val == BattleActionType.PVP_ENERGY)
+            else  if(val == BattleActionType.BAT_SKILLTP_UP)
             {
                 ProtoWriter.WriteInt32(23, writer);
             }
-            else  if(val == BattleActionType.COLOR_FIND)
+            else  if(val == BattleActionType.BAT_CRITICAL_UP)
             {
                 ProtoWriter.WriteInt32(24, writer);
             }
-            else  if(val == BattleActionType.COLOR_FIND_PEAK)
+            else  if(val == BattleActionType.BAT_SAFE_UP)
             {
                 ProtoWriter.WriteInt32(25, writer);
             }
-            else  if(val == BattleActionType.LOSE_LEVEL)
+            else  if(val == BattleActionType.BAT_JUMP_UP)
             {
                 ProtoWriter.WriteInt32(26, writer);
             }
-            else  if(val == BattleActionType.HINT)
+            else  if(val == BattleActionType.BAT_SUP_EX_COST_DOWN)
             {
                 ProtoWriter.WriteInt32(27, writer);
             }
-            else  if(val == BattleActionType.ENDLESS_ZEN_CARD)
+            else  if(val == BattleActionType.BAT_SUP_EX_DISABLED)
             {
                 ProtoWriter.WriteInt32(28, writer);
             }
-            else  if(val == BattleActionType.TRY_AGAIN)
+            else  if(val == BattleActionType.BAT_SUP_JUMP_UP)
             {
                 ProtoWriter.WriteInt32(29, writer);
             }
-            else  if(val == BattleActionType.HEALTH)
+            else  if(val == BattleActionType.BAT_SUP_REPLACE)
             {
                 ProtoWriter.WriteInt32(30, writer);
             }
-            else  if(val == BattleActionType.THREE_POWERUPS)
+            else  if(val == BattleActionType.BAT_SUP_CHARGED_UP)
             {
                 ProtoWriter.WriteInt32(31, writer);
             }
@@ -674,36 +674,36 @@ public sealed partial class UserProfileSerializer : TypeModel
                     BattleActionType battleActionType = default(BattleActionType);
                     switch (num2)
                     {
-                        case 0: battleActionType = BattleActionType.UNKNOWN;break;
-                        case 1: battleActionType = BattleActionType.RELOAD;break;
-                        case 2: battleActionType = BattleActionType.BOMB;break;
-                        case 3: battleActionType = BattleActionType.LIGHTNING;break;
-                        case 4: battleActionType = BattleActionType.POP_BUBBLE;break;
-                        case 5: battleActionType = BattleActionType.DEFEND;break;
-                        case 6: battleActionType = BattleActionType.PVP_REVIVE;break;
-                        case 7: battleActionType = BattleActionType.QUICK_SELECT;break;
-                        case 8: battleActionType = BattleActionType.FIRST_GAME;break;
-                        case 9: battleActionType = BattleActionType.ENTER_COMET_MODE;break;
-                        case 10: battleActionType = BattleActionType.RETURN_COMET_MODE;break;
-                        case 11: battleActionType = BattleActionType.FEATURE_INVENTORY;break;
-                        case 12: battleActionType = BattleActionType.FEATURE_PVP;break;
-                        case 13: battleActionType = BattleActionType.FEATURE_PROMOTION;break;
-                        case 14: battleActionType = BattleActionType.FEATURE_SPECIAL;break;
-                        case 17: battleActionType = BattleActionType.PAUSE;break;
-                        case 18: battleActionType = BattleActionType.GIFT;break;
-                        case 19: battleActionType = BattleActionType.ONE_OF_EACH;break;
-                        case 20: battleActionType = BattleActionType.LICK;break;
-                        case 21: battleActionType = BattleActionType.KILL;break;
-                        case 22: battleActionType = BattleActionType.OPEN_SAFE;break;
-                        case 23: battleActionType = BattleActionType.PVP_ENERGY;break;
-                        case 24: battleActionType = BattleActionType.COLOR_FIND;break;
-                        case 25: battleActionType = BattleActionType.COLOR_FIND_PEAK;break;
-                        case 26: battleActionType = BattleActionType.LOSE_LEVEL;break;
-                        case 27: battleActionType = BattleActionType.HINT;break;
-                        case 28: battleActionType = BattleActionType.ENDLESS_ZEN_CARD;break;
-                        case 29: battleActionType = BattleActionType.TRY_AGAIN;break;
-                        case 30: battleActionType = BattleActionType.HEALTH;break;
-                        case 31: battleActionType = BattleActionType.THREE_POWERUPS;break;
+                        case 0: battleActionType = BattleActionType.BAT_TACK;break;
+                        case 1: battleActionType = BattleActionType.BAT_SKILL;break;
+                        case 2: battleActionType = BattleActionType.BAT_ROAR;break;
+                        case 3: battleActionType = BattleActionType.BAT_GROWL;break;
+                        case 4: battleActionType = BattleActionType.BAT_GUARD;break;
+                        case 5: battleActionType = BattleActionType.BAT_JUMP;break;
+                        case 6: battleActionType = BattleActionType.BAT_ACCELERATE;break;
+                        case 7: battleActionType = BattleActionType.BAT_BRAKE;break;
+                        case 8: battleActionType = BattleActionType.BAT_RANGE_UP;break;
+                        case 9: battleActionType = BattleActionType.BAT_RANGE_DOWN;break;
+                        case 10: battleActionType = BattleActionType.BAT_NEUTRALIZE;break;
+                        case 11: battleActionType = BattleActionType.BAT_WITHDRAW;break;
+                        case 12: battleActionType = BattleActionType.BAT_POWER_UP;break;
+                        case 13: battleActionType = BattleActionType.BAT_POWER_DOWN;break;
+                        case 14: battleActionType = BattleActionType.BAT_ACCURACY_UP;break;
+                        case 17: battleActionType = BattleActionType.BAT_ACCURACY_DOWN;break;
+                        case 18: battleActionType = BattleActionType.BAT_VISIBLE_UP;break;
+                        case 19: battleActionType = BattleActionType.BAT_VISIBLE_DOWN;break;
+                        case 20: battleActionType = BattleActionType.BAT_SPECIAL;break;
+                        case 21: battleActionType = BattleActionType.BAT_EXPLOSION;break;
+                        case 22: battleActionType = BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED;break;
+                        case 23: battleActionType = BattleActionType.BAT_SKILLTP_UP;break;
+                        case 24: battleActionType = BattleActionType.BAT_CRITICAL_UP;break;
+                        case 25: battleActionType = BattleActionType.BAT_SAFE_UP;break;
+                        case 26: battleActionType = BattleActionType.BAT_JUMP_UP;break;
+                        case 27: battleActionType = BattleActionType.BAT_SUP_EX_COST_DOWN;break;
+                        case 28: battleActionType = BattleActionType.BAT_SUP_EX_DISABLED;break;
+                        case 29: battleActionType = BattleActionType.BAT_SUP_JUMP_UP;break;
+                        case 30: battleActionType = BattleActionType.BAT_SUP_REPLACE;break;
+                        case 31: battleActionType = BattleActionType.BAT_SUP_CHARGED_UP;break;
                         default:reader.ThrowEnumException(typeof(BattleActionType), num2);break;
                     }
                     obj.ActionType = battleActionType;

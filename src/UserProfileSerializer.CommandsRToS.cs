@@ -54,49 +54,49 @@ public sealed partial class UserProfileSerializer : TypeModel
         }
         S.BattleActionType actionType;
         actionType = a.ActionType;
-        // ACTION_TYPE_FIRE_BULLET is the default (wire 0) and is left off the wire. An object that
+        // BAT_TACK is the default (wire 0) and is left off the wire. An object that
         // Read receives without field 1 keeps whatever ActionType it already had.
-        if (actionType != S.BattleActionType.ACTION_TYPE_FIRE_BULLET)
+        if (actionType != S.BattleActionType.BAT_TACK)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             S.BattleActionType num;
             num = actionType;
             switch (num)
             {
-                case S.BattleActionType.ACTION_TYPE_FIRE_BULLET:
-                case S.BattleActionType.ACTION_TYPE_COLD_BULLET:
-                case S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET:
-                case S.BattleActionType.ACTION_TYPE_POISON_BULLET:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ABSOLUTE:
-                case S.BattleActionType.ACTION_TYPE_FIRE_BULLET_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_COLD_BULLET_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_POISON_BULLET_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN_LOW_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_COLD_BULLET_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_POISON_BULLET_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ABSOLUTE_COMBO_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_FIRE_BULLET_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_COLD_BULLET_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_POISON_BULLET_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN_HIGH_LEVEL:
-                case S.BattleActionType.ACTION_TYPE_MAGIC_ABSOLUTE_HIGH_LEVEL:
+                case S.BattleActionType.BAT_TACK:
+                case S.BattleActionType.BAT_SKILL:
+                case S.BattleActionType.BAT_ROAR:
+                case S.BattleActionType.BAT_GROWL:
+                case S.BattleActionType.BAT_GUARD:
+                case S.BattleActionType.BAT_JUMP:
+                case S.BattleActionType.BAT_ACCELERATE:
+                case S.BattleActionType.BAT_BRAKE:
+                case S.BattleActionType.BAT_RANGE_UP:
+                case S.BattleActionType.BAT_RANGE_DOWN:
+                case S.BattleActionType.BAT_NEUTRALIZE:
+                case S.BattleActionType.BAT_WITHDRAW:
+                case S.BattleActionType.BAT_POWER_UP:
+                case S.BattleActionType.BAT_POWER_DOWN:
+                case S.BattleActionType.BAT_ACCURACY_UP:
+                case S.BattleActionType.BAT_ACCURACY_DOWN:
+                case S.BattleActionType.BAT_VISIBLE_UP:
+                case S.BattleActionType.BAT_VISIBLE_DOWN:
+                case S.BattleActionType.BAT_SPECIAL:
+                case S.BattleActionType.BAT_EXPLOSION:
+                case S.BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED:
+                case S.BattleActionType.BAT_SKILLTP_UP:
+                case S.BattleActionType.BAT_CRITICAL_UP:
+                case S.BattleActionType.BAT_SAFE_UP:
+                case S.BattleActionType.BAT_JUMP_UP:
+                case S.BattleActionType.BAT_SUP_EX_COST_DOWN:
+                case S.BattleActionType.BAT_SUP_EX_DISABLED:
+                case S.BattleActionType.BAT_SUP_JUMP_UP:
+                case S.BattleActionType.BAT_SUP_REPLACE:
+                case S.BattleActionType.BAT_SUP_CHARGED_UP:
                     // The cast sends the enum's own numeric value, but Read maps wire numbers to
                     // members one by one. The two stay in step only while each member's value
                     // equals the number Read gives it, for example
-                    // ACTION_TYPE_COLD_BULLET_COMBO_LEVEL must stay 17.
+                    // BAT_ACCURACY_DOWN must stay 17.
                     ProtoWriter.WriteInt32((int)num, b);
                     break;
                 default:
@@ -117,7 +117,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         // The initializer only satisfies C# definite assignment, because the compiler cannot see
         // that the default branch throws. Every path that reaches the property assignment sets
         // actionType first.
-        S.BattleActionType actionType = S.BattleActionType.ACTION_TYPE_FIRE_BULLET;
+        S.BattleActionType actionType = S.BattleActionType.BAT_TACK;
         int fieldNumber;
         while ((fieldNumber = b.ReadFieldHeader()) > 0)
         {
@@ -149,94 +149,94 @@ public sealed partial class UserProfileSerializer : TypeModel
             switch (num)
             {
                 case 0:
-                    actionType = S.BattleActionType.ACTION_TYPE_FIRE_BULLET;
+                    actionType = S.BattleActionType.BAT_TACK;
                     break;
                 case 1:
-                    actionType = S.BattleActionType.ACTION_TYPE_COLD_BULLET;
+                    actionType = S.BattleActionType.BAT_SKILL;
                     break;
                 case 2:
-                    actionType = S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET;
+                    actionType = S.BattleActionType.BAT_ROAR;
                     break;
                 case 3:
-                    actionType = S.BattleActionType.ACTION_TYPE_POISON_BULLET;
+                    actionType = S.BattleActionType.BAT_GROWL;
                     break;
                 case 4:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING;
+                    actionType = S.BattleActionType.BAT_GUARD;
                     break;
                 case 5:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR;
+                    actionType = S.BattleActionType.BAT_JUMP;
                     break;
                 case 6:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN;
+                    actionType = S.BattleActionType.BAT_ACCELERATE;
                     break;
                 case 7:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ABSOLUTE;
+                    actionType = S.BattleActionType.BAT_BRAKE;
                     break;
                 case 8:
-                    actionType = S.BattleActionType.ACTION_TYPE_FIRE_BULLET_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_RANGE_UP;
                     break;
                 case 9:
-                    actionType = S.BattleActionType.ACTION_TYPE_COLD_BULLET_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_RANGE_DOWN;
                     break;
                 case 10:
-                    actionType = S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_NEUTRALIZE;
                     break;
                 case 11:
-                    actionType = S.BattleActionType.ACTION_TYPE_POISON_BULLET_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_WITHDRAW;
                     break;
                 case 12:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_POWER_UP;
                     break;
                 case 13:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_POWER_DOWN;
                     break;
                 case 14:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN_LOW_LEVEL;
+                    actionType = S.BattleActionType.BAT_ACCURACY_UP;
                     break;
                 case 17:
-                    actionType = S.BattleActionType.ACTION_TYPE_COLD_BULLET_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_ACCURACY_DOWN;
                     break;
                 case 18:
-                    actionType = S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_VISIBLE_UP;
                     break;
                 case 19:
-                    actionType = S.BattleActionType.ACTION_TYPE_POISON_BULLET_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_VISIBLE_DOWN;
                     break;
                 case 20:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_SPECIAL;
                     break;
                 case 21:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_EXPLOSION;
                     break;
                 case 22:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED;
                     break;
                 case 23:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ABSOLUTE_COMBO_LEVEL;
+                    actionType = S.BattleActionType.BAT_SKILLTP_UP;
                     break;
                 case 24:
-                    actionType = S.BattleActionType.ACTION_TYPE_FIRE_BULLET_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_CRITICAL_UP;
                     break;
                 case 25:
-                    actionType = S.BattleActionType.ACTION_TYPE_COLD_BULLET_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_SAFE_UP;
                     break;
                 case 26:
-                    actionType = S.BattleActionType.ACTION_TYPE_EXPLODE_BULLET_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_JUMP_UP;
                     break;
                 case 27:
-                    actionType = S.BattleActionType.ACTION_TYPE_POISON_BULLET_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_SUP_EX_COST_DOWN;
                     break;
                 case 28:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_LIGHTNING_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_SUP_EX_DISABLED;
                     break;
                 case 29:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ARMOR_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_SUP_JUMP_UP;
                     break;
                 case 30:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_FROZEN_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_SUP_REPLACE;
                     break;
                 case 31:
-                    actionType = S.BattleActionType.ACTION_TYPE_MAGIC_ABSOLUTE_HIGH_LEVEL;
+                    actionType = S.BattleActionType.BAT_SUP_CHARGED_UP;
                     break;
                 default:
                     b.ThrowEnumException(typeof (S.BattleActionType), num);
@@ -655,18 +655,18 @@ public sealed partial class UserProfileSerializer : TypeModel
         }
         S.PlayerChar gender;
         gender = a.Gender;
-        // PLAYER_TYPE_M is the default and is never put on the wire. Read then sees no field 1 and
+        // Warrior is the default and is never put on the wire. Read then sees no field 1 and
         // leaves Gender as the receiving object already had it.
-        if (gender != S.PlayerChar.PLAYER_TYPE_M)
+        if (gender != S.PlayerChar.Warrior)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             S.PlayerChar num;
             num = gender;
-            if (num != S.PlayerChar.PLAYER_TYPE_M)
+            if (num != S.PlayerChar.Warrior)
             {
-                if (num != S.PlayerChar.PLAYER_TYPE_F)
+                if (num != S.PlayerChar.Gunner)
                 {
-                    if (num != S.PlayerChar.PLAYER_TYPE_MAN)
+                    if (num != S.PlayerChar.Mercenary)
                     {
                         ProtoWriter.ThrowEnumException(b, num);
                     }
@@ -674,7 +674,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                     {
                         // Gender goes out as fixed numbers 0, 1 and 2 instead of a cast, so the
                         // wire values don't depend on PlayerChar's numeric values. Read must keep
-                        // exactly the same three numbers. PLAYER_TYPE_F is sent as 0x08 0x01: the
+                        // exactly the same three numbers. Gunner is sent as 0x08 0x01: the
                         // header is (1 << 3) | 0 = 8, followed by varint 1.
                         ProtoWriter.WriteInt32(
                         2, b);
@@ -697,7 +697,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 
     private static S.CommandSetGender Read(S.CommandSetGender a, ProtoReader b)
     {
-        S.PlayerChar gender = S.PlayerChar.PLAYER_TYPE_M;
+        S.PlayerChar gender = S.PlayerChar.Warrior;
         int fieldNumber;
         while ((fieldNumber = b.ReadFieldHeader()) > 0)
         {
@@ -734,17 +734,17 @@ public sealed partial class UserProfileSerializer : TypeModel
                     }
                     else
                     {
-                        gender = S.PlayerChar.PLAYER_TYPE_MAN;
+                        gender = S.PlayerChar.Mercenary;
                     }
                 }
                 else
                 {
-                    gender = S.PlayerChar.PLAYER_TYPE_F;
+                    gender = S.PlayerChar.Gunner;
                 }
             }
             else
             {
-                gender = S.PlayerChar.PLAYER_TYPE_M;
+                gender = S.PlayerChar.Warrior;
             }
             // A repeated field 1 overwrites, so the last gender on the wire wins.
             a.Gender = gender;

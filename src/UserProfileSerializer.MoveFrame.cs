@@ -1,7 +1,7 @@
 public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Writes fields 1-9, skipping values equal to their defaults (0, null, STANDING, IDLE01,
+    /// Writes fields 1-9, skipping values equal to their defaults (0, null, STANDING, Idle,
     /// false). A reader then leaves those properties as the constructed object has them.
     /// </summary>
     private static void Write(global::S.MoveFrameData obj, global::ProtoBuf.ProtoWriter writer) {
@@ -59,149 +59,149 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             global::S.AnimationId val = obj.AnimId;
-            // IDLE01 is the default and is omitted, like STANDING above.
-            if (val != global::S.AnimationId.IDLE01 ) {
+            // Idle is the default and is omitted, like STANDING above.
+            if (val != global::S.AnimationId.Idle ) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 // The 28 animations map to wire numbers 0-27 in declaration order, mirrored in
-                // Read. For example, RUN_F_FWD becomes header 0x30 ((6 << 3) | 0) followed by 0x19
+                // Read. For example, Stand becomes header 0x30 ((6 << 3) | 0) followed by 0x19
                 // (25). Renumbering any entry breaks existing profiles.
                 switch(val) {
-                case global::S.AnimationId.IDLE01 : 
+                case global::S.AnimationId.Idle : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
                     break;
-                case global::S.AnimationId.IDLE02 : 
+                case global::S.AnimationId.Run : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_B_BWD : 
+                case global::S.AnimationId.Start : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_B_FWD : 
+                case global::S.AnimationId.Defend : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_B_SWAY : 
+                case global::S.AnimationId.Act_Guard : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)4), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_B_SWAY_INVERTED : 
+                case global::S.AnimationId.Act_HeavyDown : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)5), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_B_TURN_LEFT : 
+                case global::S.AnimationId.DamageInDefense : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)6), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_B_TURN_RIGHT : 
+                case global::S.AnimationId.Damage_B : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)7), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_F_BWD : 
+                case global::S.AnimationId.Damage2 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)8), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_F_FWD : 
+                case global::S.AnimationId.Damage_H : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)9), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_F_SWAY : 
+                case global::S.AnimationId.Damege1 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)10), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_F_SWAY_INVERTED : 
+                case global::S.AnimationId.Damege2 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)11), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_F_TURN_LEFT : 
+                case global::S.AnimationId.Damege3 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)12), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_F_TURN_RIGHT : 
+                case global::S.AnimationId.DamageUp : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)13), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_L_BWD : 
+                case global::S.AnimationId.Damage_HD : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)14), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_L_FWD : 
+                case global::S.AnimationId.DamageDown : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)15), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_L_SWAY : 
+                case global::S.AnimationId.Act_LightWalk : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)16), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_L_SWAY_INVERTED : 
+                case global::S.AnimationId.Act_BattleIdle : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)17), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_L_TURN_LEFT : 
+                case global::S.AnimationId.Attack1 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)18), writer);
                     break;
-                case global::S.AnimationId.LOCOMOTION_L_TURN_RIGHT : 
+                case global::S.AnimationId.Attack2 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)19), writer);
                     break;
-                case global::S.AnimationId.RUN_B_BWD : 
+                case global::S.AnimationId.Attack3 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)20), writer);
                     break;
-                case global::S.AnimationId.RUN_B_FWD : 
+                case global::S.AnimationId.Attack4 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)21), writer);
                     break;
-                case global::S.AnimationId.RUN_B_SWAY : 
+                case global::S.AnimationId.Attack5 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)22), writer);
                     break;
-                case global::S.AnimationId.RUN_B_SWAY_INVERTED : 
+                case global::S.AnimationId.Attack6 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)23), writer);
                     break;
-                case global::S.AnimationId.RUN_F_BWD : 
+                case global::S.AnimationId.Attack7 : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)24), writer);
                     break;
-                case global::S.AnimationId.RUN_F_FWD : 
+                case global::S.AnimationId.Stand : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)25), writer);
                     break;
-                case global::S.AnimationId.RUN_F_SWAY : 
+                case global::S.AnimationId.defend : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)26), writer);
                     break;
-                case global::S.AnimationId.RUN_F_SWAY_INVERTED : 
+                case global::S.AnimationId.defensehouyi : 
 
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)27), writer);
@@ -304,91 +304,91 @@ case ((int)2):
         case 6: {
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
             int animValue = reader.ReadInt32();
-            global::S.AnimationId animId = global::S.AnimationId.IDLE01;
+            global::S.AnimationId animId = global::S.AnimationId.Idle;
 switch(animValue) { 
 case ((int)0): 
-            animId = global::S.AnimationId.IDLE01;
+            animId = global::S.AnimationId.Idle;
     break;
 case ((int)1): 
-            animId = global::S.AnimationId.IDLE02;
+            animId = global::S.AnimationId.Run;
     break;
 case ((int)2): 
-            animId = global::S.AnimationId.LOCOMOTION_B_BWD;
+            animId = global::S.AnimationId.Start;
     break;
 case ((int)3): 
-            animId = global::S.AnimationId.LOCOMOTION_B_FWD;
+            animId = global::S.AnimationId.Defend;
     break;
 case ((int)4): 
-            animId = global::S.AnimationId.LOCOMOTION_B_SWAY;
+            animId = global::S.AnimationId.Act_Guard;
     break;
 case ((int)5): 
-            animId = global::S.AnimationId.LOCOMOTION_B_SWAY_INVERTED;
+            animId = global::S.AnimationId.Act_HeavyDown;
     break;
 case ((int)6): 
-            animId = global::S.AnimationId.LOCOMOTION_B_TURN_LEFT;
+            animId = global::S.AnimationId.DamageInDefense;
     break;
 case ((int)7): 
-            animId = global::S.AnimationId.LOCOMOTION_B_TURN_RIGHT;
+            animId = global::S.AnimationId.Damage_B;
     break;
 case ((int)8): 
-            animId = global::S.AnimationId.LOCOMOTION_F_BWD;
+            animId = global::S.AnimationId.Damage2;
     break;
 case ((int)9): 
-            animId = global::S.AnimationId.LOCOMOTION_F_FWD;
+            animId = global::S.AnimationId.Damage_H;
     break;
 case ((int)10): 
-            animId = global::S.AnimationId.LOCOMOTION_F_SWAY;
+            animId = global::S.AnimationId.Damege1;
     break;
 case ((int)11): 
-            animId = global::S.AnimationId.LOCOMOTION_F_SWAY_INVERTED;
+            animId = global::S.AnimationId.Damege2;
     break;
 case ((int)12): 
-            animId = global::S.AnimationId.LOCOMOTION_F_TURN_LEFT;
+            animId = global::S.AnimationId.Damege3;
     break;
 case ((int)13): 
-            animId = global::S.AnimationId.LOCOMOTION_F_TURN_RIGHT;
+            animId = global::S.AnimationId.DamageUp;
     break;
 case ((int)14): 
-            animId = global::S.AnimationId.LOCOMOTION_L_BWD;
+            animId = global::S.AnimationId.Damage_HD;
     break;
 case ((int)15): 
-            animId = global::S.AnimationId.LOCOMOTION_L_FWD;
+            animId = global::S.AnimationId.DamageDown;
     break;
 case ((int)16): 
-            animId = global::S.AnimationId.LOCOMOTION_L_SWAY;
+            animId = global::S.AnimationId.Act_LightWalk;
     break;
 case ((int)17): 
-            animId = global::S.AnimationId.LOCOMOTION_L_SWAY_INVERTED;
+            animId = global::S.AnimationId.Act_BattleIdle;
     break;
 case ((int)18): 
-            animId = global::S.AnimationId.LOCOMOTION_L_TURN_LEFT;
+            animId = global::S.AnimationId.Attack1;
     break;
 case ((int)19): 
-            animId = global::S.AnimationId.LOCOMOTION_L_TURN_RIGHT;
+            animId = global::S.AnimationId.Attack2;
     break;
 case ((int)20): 
-            animId = global::S.AnimationId.RUN_B_BWD;
+            animId = global::S.AnimationId.Attack3;
     break;
 case ((int)21): 
-            animId = global::S.AnimationId.RUN_B_FWD;
+            animId = global::S.AnimationId.Attack4;
     break;
 case ((int)22): 
-            animId = global::S.AnimationId.RUN_B_SWAY;
+            animId = global::S.AnimationId.Attack5;
     break;
 case ((int)23): 
-            animId = global::S.AnimationId.RUN_B_SWAY_INVERTED;
+            animId = global::S.AnimationId.Attack6;
     break;
 case ((int)24): 
-            animId = global::S.AnimationId.RUN_F_BWD;
+            animId = global::S.AnimationId.Attack7;
     break;
 case ((int)25): 
-            animId = global::S.AnimationId.RUN_F_FWD;
+            animId = global::S.AnimationId.Stand;
     break;
 case ((int)26): 
-            animId = global::S.AnimationId.RUN_F_SWAY;
+            animId = global::S.AnimationId.defend;
     break;
 case ((int)27): 
-            animId = global::S.AnimationId.RUN_F_SWAY_INVERTED;
+            animId = global::S.AnimationId.defensehouyi;
     break;
 
     // Same rule as the state field: only 0-27 are accepted, and any other number fails the load.

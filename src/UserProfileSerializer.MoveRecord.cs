@@ -219,97 +219,97 @@ public sealed partial class UserProfileSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			switch (actionType)
 			{
-			case BattleActionType.start:
+			case BattleActionType.BAT_TACK:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case BattleActionType.attack01:
+			case BattleActionType.BAT_SKILL:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BattleActionType.attack02:
+			case BattleActionType.BAT_ROAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case BattleActionType.attack03:
+			case BattleActionType.BAT_GROWL:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case BattleActionType.attack04:
+			case BattleActionType.BAT_GUARD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case BattleActionType.attack05:
+			case BattleActionType.BAT_JUMP:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case BattleActionType.attack06:
+			case BattleActionType.BAT_ACCELERATE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case BattleActionType.attack07:
+			case BattleActionType.BAT_BRAKE:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case BattleActionType.idle:
+			case BattleActionType.BAT_RANGE_UP:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case BattleActionType.runtocj:
+			case BattleActionType.BAT_RANGE_DOWN:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case BattleActionType.runback:
+			case BattleActionType.BAT_NEUTRALIZE:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case BattleActionType.L:
+			case BattleActionType.BAT_WITHDRAW:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case BattleActionType.R:
+			case BattleActionType.BAT_POWER_UP:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case BattleActionType.Defend:
+			case BattleActionType.BAT_POWER_DOWN:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case BattleActionType.B:
+			case BattleActionType.BAT_ACCURACY_UP:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case BattleActionType.stand:
+			case BattleActionType.BAT_ACCURACY_DOWN:
 				// Wire numbers 15 and 16 are never written, and the field 3 reader rejects them
 				// with an enum exception. A member given either number needs a case added here and
 				// in that read table.
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case BattleActionType.defend:
+			case BattleActionType.BAT_VISIBLE_UP:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case BattleActionType.defenhouyi:
+			case BattleActionType.BAT_VISIBLE_DOWN:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case BattleActionType.damage_B:
+			case BattleActionType.BAT_SPECIAL:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case BattleActionType.damage1:
+			case BattleActionType.BAT_EXPLOSION:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case BattleActionType.damage2:
+			case BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case BattleActionType.damage3:
+			case BattleActionType.BAT_SKILLTP_UP:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case BattleActionType.damage4:
+			case BattleActionType.BAT_CRITICAL_UP:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case BattleActionType.damage5:
+			case BattleActionType.BAT_SAFE_UP:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case BattleActionType.damage6:
+			case BattleActionType.BAT_JUMP_UP:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case BattleActionType.damage7:
+			case BattleActionType.BAT_SUP_EX_COST_DOWN:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case BattleActionType.damage_H:
+			case BattleActionType.BAT_SUP_EX_DISABLED:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case BattleActionType.attackdefenhouyi:
+			case BattleActionType.BAT_SUP_JUMP_UP:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case BattleActionType.status:
+			case BattleActionType.BAT_SUP_REPLACE:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
-			case BattleActionType.defenhouyialways:
+			case BattleActionType.BAT_SUP_CHARGED_UP:
 				ProtoWriter.WriteInt32(31, writer);
 				break;
 			default:

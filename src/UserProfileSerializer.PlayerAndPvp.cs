@@ -652,10 +652,10 @@
                                 break;
                                 // The game-result wire numbers are 0 through 3, and None takes 3.
                                 // Read maps the same numbers back.
-                                case global::S.EloRatingGameResult.Win: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                                case global::S.EloRatingGameResult.Lose: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                                case global::S.EloRatingGameResult.Victory: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                                case global::S.EloRatingGameResult.Defeat: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                                 case global::S.EloRatingGameResult.Draw: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-                                case global::S.EloRatingGameResult.None: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+                                case global::S.EloRatingGameResult.Undefined: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
                             }
                 }
             }
@@ -672,39 +672,39 @@
                             default:
                                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);
                                 break;
-                                case global::S.BattleActionType.CommonAttack1: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                                case global::S.BattleActionType.CommonAttack2: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                                case global::S.BattleActionType.CommonAttack3: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-                                case global::S.BattleActionType.CommonAttack4: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-                                case global::S.BattleActionType.CommonAttack5: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-                                case global::S.BattleActionType.PistolThunderBreath: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-                                case global::S.BattleActionType.PistolShotgun: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-                                case global::S.BattleActionType.PistolWall: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
-                                case global::S.BattleActionType.PistolVortex: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
-                                case global::S.BattleActionType.PistolPassiveMove: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
-                                case global::S.BattleActionType.LmgMedusa: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
-                                case global::S.BattleActionType.LmgAmmoHeal: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
-                                case global::S.BattleActionType.LmgSalvo: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
-                                case global::S.BattleActionType.LmgIncendiary: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
-                                case global::S.BattleActionType.LmgPassiveMove: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
+                                case global::S.BattleActionType.BAT_TACK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                                case global::S.BattleActionType.BAT_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                                case global::S.BattleActionType.BAT_ROAR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+                                case global::S.BattleActionType.BAT_GROWL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+                                case global::S.BattleActionType.BAT_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+                                case global::S.BattleActionType.BAT_JUMP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+                                case global::S.BattleActionType.BAT_ACCELERATE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+                                case global::S.BattleActionType.BAT_BRAKE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
+                                case global::S.BattleActionType.BAT_RANGE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
+                                case global::S.BattleActionType.BAT_RANGE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
+                                case global::S.BattleActionType.BAT_NEUTRALIZE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
+                                case global::S.BattleActionType.BAT_WITHDRAW: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
+                                case global::S.BattleActionType.BAT_POWER_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
+                                case global::S.BattleActionType.BAT_POWER_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
+                                case global::S.BattleActionType.BAT_ACCURACY_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
                                 // Wire values 15 and 16 are never written, so 17 follows 14. Each
                                 // action keeps its own number and these must not shift, or saved
                                 // profiles would load the wrong action.
-                                case global::S.BattleActionType.InsectBladeRunner: global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer); break;
-                                case global::S.BattleActionType.InsectManivelle: global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer); break;
-                                case global::S.BattleActionType.InsectTheEnd: global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer); break;
-                                case global::S.BattleActionType.InsectSuperSpark: global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer); break;
-                                case global::S.BattleActionType.InsectPassGrablia: global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer); break;
-                                case global::S.BattleActionType.AssaultSuitFirestorm: global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer); break;
-                                case global::S.BattleActionType.AssaultSuitRigor: global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer); break;
-                                case global::S.BattleActionType.AssaultSuitBoost: global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer); break;
-                                case global::S.BattleActionType.AssaultSuitTransform: global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer); break;
-                                case global::S.BattleActionType.AssaultSuitPassive: global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer); break;
-                                case global::S.BattleActionType.RiotKickSlam: global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, writer); break;
-                                case global::S.BattleActionType.RiotMadhood: global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, writer); break;
-                                case global::S.BattleActionType.RiotVenomBash: global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, writer); break;
-                                case global::S.BattleActionType.RiotArgController: global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, writer); break;
-                                case global::S.BattleActionType.RiotPainPerception: global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, writer); break;
+                                case global::S.BattleActionType.BAT_ACCURACY_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer); break;
+                                case global::S.BattleActionType.BAT_VISIBLE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer); break;
+                                case global::S.BattleActionType.BAT_VISIBLE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer); break;
+                                case global::S.BattleActionType.BAT_SPECIAL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer); break;
+                                case global::S.BattleActionType.BAT_EXPLOSION: global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer); break;
+                                case global::S.BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED: global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer); break;
+                                case global::S.BattleActionType.BAT_SKILLTP_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer); break;
+                                case global::S.BattleActionType.BAT_CRITICAL_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer); break;
+                                case global::S.BattleActionType.BAT_SAFE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer); break;
+                                case global::S.BattleActionType.BAT_JUMP_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_EX_COST_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_EX_DISABLED: global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_JUMP_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_REPLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_CHARGED_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, writer); break;
                             }
                 }
             }
@@ -729,10 +729,10 @@
                                 switch (val)
                                 {
                                     
-                                    case 0: gameResult = global::S.EloRatingGameResult.Win; break;
-                                    case 1: gameResult = global::S.EloRatingGameResult.Lose; break;
+                                    case 0: gameResult = global::S.EloRatingGameResult.Victory; break;
+                                    case 1: gameResult = global::S.EloRatingGameResult.Defeat; break;
                                     case 2: gameResult = global::S.EloRatingGameResult.Draw; break;
-                                    case 3: gameResult = global::S.EloRatingGameResult.None; break;
+                                    case 3: gameResult = global::S.EloRatingGameResult.Undefined; break;
                                     default:
                                     // ThrowEnumException raises for any number outside 0 to 3. The
                                     // assignment below it only satisfies definite assignment
@@ -756,39 +756,39 @@
                                 switch (val)
                                 {
                                     
-                                    case 0: actionType = global::S.BattleActionType.CommonAttack1; break;
-                                    case 1: actionType = global::S.BattleActionType.CommonAttack2; break;
-                                    case 2: actionType = global::S.BattleActionType.CommonAttack3; break;
-                                    case 3: actionType = global::S.BattleActionType.CommonAttack4; break;
-                                    case 4: actionType = global::S.BattleActionType.CommonAttack5; break;
-                                    case 5: actionType = global::S.BattleActionType.PistolThunderBreath; break;
-                                    case 6: actionType = global::S.BattleActionType.PistolShotgun; break;
-                                    case 7: actionType = global::S.BattleActionType.PistolWall; break;
-                                    case 8: actionType = global::S.BattleActionType.PistolVortex; break;
-                                    case 9: actionType = global::S.BattleActionType.PistolPassiveMove; break;
-                                    case 10: actionType = global::S.BattleActionType.LmgMedusa; break;
-                                    case 11: actionType = global::S.BattleActionType.LmgAmmoHeal; break;
-                                    case 12: actionType = global::S.BattleActionType.LmgSalvo; break;
-                                    case 13: actionType = global::S.BattleActionType.LmgIncendiary; break;
-                                    case 14: actionType = global::S.BattleActionType.LmgPassiveMove; break;
+                                    case 0: actionType = global::S.BattleActionType.BAT_TACK; break;
+                                    case 1: actionType = global::S.BattleActionType.BAT_SKILL; break;
+                                    case 2: actionType = global::S.BattleActionType.BAT_ROAR; break;
+                                    case 3: actionType = global::S.BattleActionType.BAT_GROWL; break;
+                                    case 4: actionType = global::S.BattleActionType.BAT_GUARD; break;
+                                    case 5: actionType = global::S.BattleActionType.BAT_JUMP; break;
+                                    case 6: actionType = global::S.BattleActionType.BAT_ACCELERATE; break;
+                                    case 7: actionType = global::S.BattleActionType.BAT_BRAKE; break;
+                                    case 8: actionType = global::S.BattleActionType.BAT_RANGE_UP; break;
+                                    case 9: actionType = global::S.BattleActionType.BAT_RANGE_DOWN; break;
+                                    case 10: actionType = global::S.BattleActionType.BAT_NEUTRALIZE; break;
+                                    case 11: actionType = global::S.BattleActionType.BAT_WITHDRAW; break;
+                                    case 12: actionType = global::S.BattleActionType.BAT_POWER_UP; break;
+                                    case 13: actionType = global::S.BattleActionType.BAT_POWER_DOWN; break;
+                                    case 14: actionType = global::S.BattleActionType.BAT_ACCURACY_UP; break;
                                     // Wire values 15 and 16 have no case here, so a stream holding
                                     // either one throws in the default branch instead of mapping
                                     // to some action.
-                                    case 17: actionType = global::S.BattleActionType.InsectBladeRunner; break;
-                                    case 18: actionType = global::S.BattleActionType.InsectManivelle; break;
-                                    case 19: actionType = global::S.BattleActionType.InsectTheEnd; break;
-                                    case 20: actionType = global::S.BattleActionType.InsectSuperSpark; break;
-                                    case 21: actionType = global::S.BattleActionType.InsectPassGrablia; break;
-                                    case 22: actionType = global::S.BattleActionType.AssaultSuitFirestorm; break;
-                                    case 23: actionType = global::S.BattleActionType.AssaultSuitRigor; break;
-                                    case 24: actionType = global::S.BattleActionType.AssaultSuitBoost; break;
-                                    case 25: actionType = global::S.BattleActionType.AssaultSuitTransform; break;
-                                    case 26: actionType = global::S.BattleActionType.AssaultSuitPassive; break;
-                                    case 27: actionType = global::S.BattleActionType.RiotKickSlam; break;
-                                    case 28: actionType = global::S.BattleActionType.RiotMadhood; break;
-                                    case 29: actionType = global::S.BattleActionType.RiotVenomBash; break;
-                                    case 30: actionType = global::S.BattleActionType.RiotArgController; break;
-                                    case 31: actionType = global::S.BattleActionType.RiotPainPerception; break;
+                                    case 17: actionType = global::S.BattleActionType.BAT_ACCURACY_DOWN; break;
+                                    case 18: actionType = global::S.BattleActionType.BAT_VISIBLE_UP; break;
+                                    case 19: actionType = global::S.BattleActionType.BAT_VISIBLE_DOWN; break;
+                                    case 20: actionType = global::S.BattleActionType.BAT_SPECIAL; break;
+                                    case 21: actionType = global::S.BattleActionType.BAT_EXPLOSION; break;
+                                    case 22: actionType = global::S.BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED; break;
+                                    case 23: actionType = global::S.BattleActionType.BAT_SKILLTP_UP; break;
+                                    case 24: actionType = global::S.BattleActionType.BAT_CRITICAL_UP; break;
+                                    case 25: actionType = global::S.BattleActionType.BAT_SAFE_UP; break;
+                                    case 26: actionType = global::S.BattleActionType.BAT_JUMP_UP; break;
+                                    case 27: actionType = global::S.BattleActionType.BAT_SUP_EX_COST_DOWN; break;
+                                    case 28: actionType = global::S.BattleActionType.BAT_SUP_EX_DISABLED; break;
+                                    case 29: actionType = global::S.BattleActionType.BAT_SUP_JUMP_UP; break;
+                                    case 30: actionType = global::S.BattleActionType.BAT_SUP_REPLACE; break;
+                                    case 31: actionType = global::S.BattleActionType.BAT_SUP_CHARGED_UP; break;
                                     default:
                                     // Any number outside the listed cases throws here, including
                                     // 15 and 16. The default assignment below only keeps the

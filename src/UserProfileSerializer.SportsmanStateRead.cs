@@ -72,13 +72,13 @@ public sealed partial class UserProfileSerializer : TypeModel
                         switch (playerCharValue)
                         {
                             case 0:
-                                playerChar1 = PlayerChar.PlayerA;
+                                playerChar1 = PlayerChar.Warrior;
                                 break;
                             case 1:
-                                playerChar1 = PlayerChar.PlayerB;
+                                playerChar1 = PlayerChar.Gunner;
                                 break;
                             case 2:
-                                playerChar1 = PlayerChar.PlayerC;
+                                playerChar1 = PlayerChar.Mercenary;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(PlayerChar), playerCharValue);
@@ -675,73 +675,73 @@ public sealed partial class UserProfileSerializer : TypeModel
                                 switch (eventTypeValue)
                                 {
                                     case 0:
-                                        campaignEventType1 = CampaignEventType.Gold;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_D;
                                         break;
                                     case 1:
-                                        campaignEventType1 = CampaignEventType.Extraboard;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_NONE;
                                         break;
                                     case 2:
-                                        campaignEventType1 = CampaignEventType.Upgrade;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_PER_DAY;
                                         break;
                                     case 3:
-                                        campaignEventType1 = CampaignEventType.Action;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_GOD_BOARD;
                                         break;
                                     case 4:
-                                        campaignEventType1 = CampaignEventType.Enrichment;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE;
                                         break;
                                     case 5:
-                                        campaignEventType1 = CampaignEventType.Minigame;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_DICE_RANGE;
                                         break;
                                     case 6:
-                                        campaignEventType1 = CampaignEventType.Gift;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM;
                                         break;
                                     case 7:
-                                        campaignEventType1 = CampaignEventType.Combo;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK;
                                         break;
                                     case 8:
-                                        campaignEventType1 = CampaignEventType.Coin;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_TRAP_FIELD;
                                         break;
                                     case 9:
-                                        campaignEventType1 = CampaignEventType.Countdown;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_FREEZE_FIELD;
                                         break;
                                     case 10:
-                                        campaignEventType1 = CampaignEventType.YourTile;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_CASHBACK;
                                         break;
                                     case 11:
-                                        campaignEventType1 = CampaignEventType.Step2Pos;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_POSITION_FIX;
                                         break;
                                     case 12:
-                                        campaignEventType1 = CampaignEventType.Intersection;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_4_MOVES;
                                         break;
                                     case 13:
-                                        campaignEventType1 = CampaignEventType.Refill;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_5_MOVES;
                                         break;
                                     case 14:
-                                        campaignEventType1 = CampaignEventType.EnemyRandomAction;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_6_MOVES;
                                         break;
                                     case 15:
-                                        campaignEventType1 = CampaignEventType.EnemyMultiplyAction;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_PREDESTINATION;
                                         break;
                                     case 16:
-                                        campaignEventType1 = CampaignEventType.Step2Home;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_STAR_HUNTER;
                                         break;
                                     case 17:
-                                        campaignEventType1 = CampaignEventType.Token;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY;
                                         break;
                                     case 18:
-                                        campaignEventType1 = CampaignEventType.CollectStar;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_DOUBLE_DICE;
                                         break;
                                     case 19:
-                                        campaignEventType1 = CampaignEventType.Portal;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM;
                                         break;
                                     case 20:
-                                        campaignEventType1 = CampaignEventType.SwapPowerup;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM;
                                         break;
                                     case 21:
-                                        campaignEventType1 = CampaignEventType.GoInLocker;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM;
                                         break;
                                     case 22:
-                                        campaignEventType1 = CampaignEventType.Global;
+                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(CampaignEventType), eventTypeValue);
@@ -765,73 +765,73 @@ public sealed partial class UserProfileSerializer : TypeModel
                             switch (eventTypeValue)
                             {
                                 case 0:
-                                    campaignEventType1 = CampaignEventType.Gold;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_D;
                                     break;
                                 case 1:
-                                    campaignEventType1 = CampaignEventType.Extraboard;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_NONE;
                                     break;
                                 case 2:
-                                    campaignEventType1 = CampaignEventType.Upgrade;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_PER_DAY;
                                     break;
                                 case 3:
-                                    campaignEventType1 = CampaignEventType.Action;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_GOD_BOARD;
                                     break;
                                 case 4:
-                                    campaignEventType1 = CampaignEventType.Enrichment;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE;
                                     break;
                                 case 5:
-                                    campaignEventType1 = CampaignEventType.Minigame;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_DICE_RANGE;
                                     break;
                                 case 6:
-                                    campaignEventType1 = CampaignEventType.Gift;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM;
                                     break;
                                 case 7:
-                                    campaignEventType1 = CampaignEventType.Combo;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK;
                                     break;
                                 case 8:
-                                    campaignEventType1 = CampaignEventType.Coin;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_TRAP_FIELD;
                                     break;
                                 case 9:
-                                    campaignEventType1 = CampaignEventType.Countdown;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_FREEZE_FIELD;
                                     break;
                                 case 10:
-                                    campaignEventType1 = CampaignEventType.YourTile;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_CASHBACK;
                                     break;
                                 case 11:
-                                    campaignEventType1 = CampaignEventType.Step2Pos;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_POSITION_FIX;
                                     break;
                                 case 12:
-                                    campaignEventType1 = CampaignEventType.Intersection;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_4_MOVES;
                                     break;
                                 case 13:
-                                    campaignEventType1 = CampaignEventType.Refill;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_5_MOVES;
                                     break;
                                 case 14:
-                                    campaignEventType1 = CampaignEventType.EnemyRandomAction;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_6_MOVES;
                                     break;
                                 case 15:
-                                    campaignEventType1 = CampaignEventType.EnemyMultiplyAction;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_PREDESTINATION;
                                     break;
                                 case 16:
-                                    campaignEventType1 = CampaignEventType.Step2Home;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_STAR_HUNTER;
                                     break;
                                 case 17:
-                                    campaignEventType1 = CampaignEventType.Token;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY;
                                     break;
                                 case 18:
-                                    campaignEventType1 = CampaignEventType.CollectStar;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_DOUBLE_DICE;
                                     break;
                                 case 19:
-                                    campaignEventType1 = CampaignEventType.Portal;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM;
                                     break;
                                 case 20:
-                                    campaignEventType1 = CampaignEventType.SwapPowerup;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM;
                                     break;
                                 case 21:
-                                    campaignEventType1 = CampaignEventType.GoInLocker;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM;
                                     break;
                                 case 22:
-                                    campaignEventType1 = CampaignEventType.Global;
+                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(CampaignEventType), eventTypeValue);

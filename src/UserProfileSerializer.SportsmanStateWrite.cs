@@ -41,24 +41,24 @@ public sealed partial class UserProfileSerializer : TypeModel
 			}
 
 		S.PlayerChar dummyValue2_v0 = (S.PlayerChar)instance.Character;
-		// Missandei is treated as the default and never written, although the switch below maps it
-		// to 2. A reader whose default for field 2 is not Missandei would restore a different
+		// Mercenary is treated as the default and never written, although the switch below maps it
+		// to 2. A reader whose default for field 2 is not Mercenary would restore a different
 		// character for profiles that omit the field.
-		if (dummyValue2_v0 != S.PlayerChar.Missandei)
+		if (dummyValue2_v0 != S.PlayerChar.Mercenary)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, (ProtoWriter)dest);
 			// Enum members are mapped to fixed wire numbers rather than cast, so reordering or
-			// inserting members in PlayerChar does not change stored data. Example: Vash is always
+			// inserting members in PlayerChar does not change stored data. Example: Gunner is always
 			// written as 1 whatever its C# value.
 			switch (dummyValue2_v0)
 			{
-				case S.PlayerChar.Ramirez:
+				case S.PlayerChar.Warrior:
 					ProtoWriter.WriteInt32((int)0, (ProtoWriter)dest);
 					break;
-				case S.PlayerChar.Vash:
+				case S.PlayerChar.Gunner:
 					ProtoWriter.WriteInt32((int)1, (ProtoWriter)dest);
 					break;
-				case S.PlayerChar.Missandei:
+				case S.PlayerChar.Mercenary:
 					ProtoWriter.WriteInt32((int)2, (ProtoWriter)dest);
 					break;
 				// Any value outside the three known characters, such as an integer cast to
@@ -375,77 +375,77 @@ public sealed partial class UserProfileSerializer : TypeModel
 			{
 				ProtoWriter.WriteFieldHeader(39, WireType.Variant, (ProtoWriter)dest);
 				// The wire numbers 0 to 22 must stay tied to these member names even if the enum
-				// is reordered. NotSet is written as 0 here because list elements are not subject
+				// is reordered. EVENT_TYPE_D is written as 0 here because list elements are not subject
 				// to the default-skip rule.
 				switch (((S.CampaignEventType)dummyValue62))
 				{
-					case S.CampaignEventType.NotSet:
+					case S.CampaignEventType.EVENT_TYPE_D:
 						ProtoWriter.WriteInt32((int)0, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.FullEnergy:
+					case S.CampaignEventType.EVENT_TYPE_NONE:
 						ProtoWriter.WriteInt32((int)1, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.LimitedChallenges:
+					case S.CampaignEventType.EVENT_TYPE_ONE_PER_DAY:
 						ProtoWriter.WriteInt32((int)2, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.ImmediateTournament:
+					case S.CampaignEventType.EVENT_TYPE_GOD_BOARD:
 						ProtoWriter.WriteInt32((int)3, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.NoTournamentFee:
+					case S.CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE:
 						ProtoWriter.WriteInt32((int)4, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.TierUpgradeCaution:
+					case S.CampaignEventType.EVENT_TYPE_DICE_RANGE:
 						ProtoWriter.WriteInt32((int)5, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.TournamentVictoryRecationRecovery:
+					case S.CampaignEventType.EVENT_TYPE_BUSINESS_ITEM:
 						ProtoWriter.WriteInt32((int)6, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.SlowingRecationLoss:
+					case S.CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK:
 						ProtoWriter.WriteInt32((int)7, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.TwoRadomTierUpgrades:
+					case S.CampaignEventType.EVENT_TYPE_TRAP_FIELD:
 						ProtoWriter.WriteInt32((int)8, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.CampaignSpeedup:
+					case S.CampaignEventType.EVENT_TYPE_FREEZE_FIELD:
 						ProtoWriter.WriteInt32((int)9, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.VeteransRewards:
+					case S.CampaignEventType.EVENT_TYPE_COIN_CASHBACK:
 						ProtoWriter.WriteInt32((int)10, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.sales_tournament_fee:
+					case S.CampaignEventType.EVENT_TYPE_POSITION_FIX:
 						ProtoWriter.WriteInt32((int)11, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.everyday_generation:
+					case S.CampaignEventType.EVENT_TYPE_ONLY_4_MOVES:
 						ProtoWriter.WriteInt32((int)12, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.double_victory_reward:
+					case S.CampaignEventType.EVENT_TYPE_ONLY_5_MOVES:
 						ProtoWriter.WriteInt32((int)13, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.packs:
+					case S.CampaignEventType.EVENT_TYPE_ONLY_6_MOVES:
 						ProtoWriter.WriteInt32((int)14, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.packsChrome:
+					case S.CampaignEventType.EVENT_TYPE_PREDESTINATION:
 						ProtoWriter.WriteInt32((int)15, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.packsCustomization:
+					case S.CampaignEventType.EVENT_TYPE_STAR_HUNTER:
 						ProtoWriter.WriteInt32((int)16, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.packsProperty:
+					case S.CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY:
 						ProtoWriter.WriteInt32((int)17, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.packsWeapons:
+					case S.CampaignEventType.EVENT_TYPE_DOUBLE_DICE:
 						ProtoWriter.WriteInt32((int)18, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.DailyReward:
+					case S.CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM:
 						ProtoWriter.WriteInt32((int)19, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.ProLootbox:
+					case S.CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM:
 						ProtoWriter.WriteInt32((int)20, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.TotalVictoryReward:
+					case S.CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM:
 						ProtoWriter.WriteInt32((int)21, (ProtoWriter)dest);
 						break;
-					case S.CampaignEventType.OnTierBuffs:
+					case S.CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION:
 						ProtoWriter.WriteInt32((int)22, (ProtoWriter)dest);
 						break;
 					// An unknown CampaignEventType stops serialization of the whole profile, not

@@ -6,17 +6,6 @@ namespace S
         TimeLimited = 1,
         GameSession = 2,
         Tower = 3,
-
-        // Names used by UserProfileSerializer.g.cs
-        Race = TimeLimited,
-        Grand = GameSession,
-        Club = Tower,
-
-        // Names used by UserProfileSerializer.5.cs
-        E_DEFENCE = Empty,
-        E_ATTACK = TimeLimited,
-        E_SPEED = GameSession,
-        E_HEALTH = Tower,
     }
 
     public enum MoneyType

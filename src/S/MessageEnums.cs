@@ -32,21 +32,11 @@ namespace S
         CommandCustomizationUnlockNotification = 1,
         CommandMoveUnlockNotification = 2,
         CommandQuestNotification = 3,
-
-        // Names used by UserProfileSerializer.5.cs
-        NTF_MENU_UNLOCK = CommandWeaponUnlockNotification,
-        NTF_POINT = CommandCustomizationUnlockNotification,
-        NTF_RESULT = CommandMoveUnlockNotification,
-        NTF_MODEL_UPDATE = CommandQuestNotification,
     }
 
     public enum TowerMessage
     {
         None = 0,
         New_Rarity_tower = 1,
-
-        // Names used by UserProfileSerializer.5.cs
-        NOTIFY_ERROR = None,
-        NOTIFY_SUCCESS = New_Rarity_tower,
     }
 }

@@ -5,21 +5,6 @@ namespace S
         Warrior = 0,
         Gunner = 1,
         Mercenary = 2,
-
-        // Names used by UserProfileSerializer.14.cs
-        Ramirez = Warrior,
-        Vash = Gunner,
-        Missandei = Mercenary,
-
-        // Names used by UserProfileSerializer.15.cs
-        PlayerA = Warrior,
-        PlayerB = Gunner,
-        PlayerC = Mercenary,
-
-        // Names used by UserProfileSerializer.7.cs
-        PLAYER_TYPE_M = Warrior,
-        PLAYER_TYPE_F = Gunner,
-        PLAYER_TYPE_MAN = Mercenary,
     }
 
     public enum CustomizationPart
@@ -30,13 +15,6 @@ namespace S
         Tyre = 3,
         Wheel = 4,
         RoadSign = 5,
-
-        // Names used by UserProfileSerializer.g.cs
-        Head = Car,
-        Body = Trail,
-        Arms = Tyre,
-        Legs = Wheel,
-        Body_Colored = RoadSign,
     }
 
     public enum StyleLockType

@@ -14,8 +14,8 @@ namespace S
         public List<BattleActionState> OpenedActions { get; } = new List<BattleActionState>();
 
         [ProtoMember(2)]
-        [DefaultValue(PlayerChar.Missandei)]
-        public PlayerChar Character { get; set; } = PlayerChar.Missandei;
+        [DefaultValue(PlayerChar.Mercenary)]
+        public PlayerChar Character { get; set; } = PlayerChar.Mercenary;
 
         [ProtoMember(3)]
         public List<CampaignLevelState> Levels { get; } = new List<CampaignLevelState>();

@@ -60,14 +60,14 @@ public class OtherModelTests : SerializerTestsBase
     [Fact]
     public void DeepCloneGivesAnEqualSeparateProfile()
     {
-        var profile = new SportsmanState { Name = "Ann", Character = PlayerChar.Ramirez };
+        var profile = new SportsmanState { Name = "Ann", Character = PlayerChar.Warrior };
         profile.OwnedProperty.Add("house");
 
         var clone = (SportsmanState)Serializer.DeepClone(profile);
         profile.OwnedProperty.Add("car");
 
         Assert.NotSame(profile, clone);
-        Assert.Equal(("Ann", PlayerChar.Ramirez), (clone.Name, clone.Character));
+        Assert.Equal(("Ann", PlayerChar.Warrior), (clone.Name, clone.Character));
         Assert.Equal(new[] { "house" }, clone.OwnedProperty);
     }
 }

@@ -9,7 +9,7 @@ public class ProfileAndCommandTests : SerializerTestsBase
     [Fact]
     public void ProfileReadsBackWithEveryPart()
     {
-        var profile = new SportsmanState { Character = PlayerChar.Vash, Name = "Ann", RandomSeed = 42, DifficultySkillPoints = 1.5f };
+        var profile = new SportsmanState { Character = PlayerChar.Gunner, Name = "Ann", RandomSeed = 42, DifficultySkillPoints = 1.5f };
         profile.OpenedActions.Add(new BattleActionState { Type = BattleActionType.BAT_SKILL, IsActivated = true });
         profile.Levels.Add(new CampaignLevelState { Id = "level-1", EventState = EventState.Active, CurrenLevel = 3, PassedCounter = 2 });
         profile.Energy = new EnergyState { Amount = 5, LastSpentTimestamp = 1234567890123L };
@@ -20,7 +20,7 @@ public class ProfileAndCommandTests : SerializerTestsBase
 
         var loaded = RoundTrip(profile);
 
-        Assert.Equal(PlayerChar.Vash, loaded.Character);
+        Assert.Equal(PlayerChar.Gunner, loaded.Character);
         Assert.Equal(("Ann", 42, 1.5f), (loaded.Name, loaded.RandomSeed, loaded.DifficultySkillPoints));
         var action = Assert.Single(loaded.OpenedActions);
         Assert.Equal((BattleActionType.BAT_SKILL, true), (action.Type, action.IsActivated));
@@ -42,7 +42,7 @@ public class ProfileAndCommandTests : SerializerTestsBase
 
         var loaded = RoundTrip(profile);
 
-        Assert.Equal(PlayerChar.Missandei, loaded.Character);
+        Assert.Equal(PlayerChar.Mercenary, loaded.Character);
         Assert.Equal(EventState.Registered, Assert.Single(loaded.Levels).EventState);
     }
 
