@@ -28,8 +28,8 @@ namespace S
                 var collection = new QuestsCollection();
                 // The key is narrowed to ushort before use as an index, so only values 0..65535
                 // are looked up.
-                foreach (var n in Quests.ActualKeys())
-                    collection.Add(Quests[(int)(ushort)n]);
+                foreach (var key in Quests.ActualKeys())
+                    collection.Add(Quests[(int)(ushort)key]);
                 return collection;
             }
         }
