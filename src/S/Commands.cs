@@ -138,7 +138,7 @@ namespace S
         : BaseFullCommand
     {
         /// <summary>
-        /// Count reported by the client. The shown code does not check its range.
+        /// Count reported by the client. Neither this type nor the serializer checks its range.
         /// </summary>
         [ProtoMember(1)]
         public int FriendCount;
