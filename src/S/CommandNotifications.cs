@@ -14,8 +14,8 @@ namespace S
     public class CommandMoveUnlockNotification : BaseFullCommand
     {
         /// <summary>
-        /// Public fields, not properties: the serializer binds them as Field:slotName and
-        /// Field:actionName.
+        /// Public fields, not properties: the serializer reads and writes slotName and actionName
+        /// as fields.
         /// </summary>
         [ProtoMember(1)]
         public string slotName;

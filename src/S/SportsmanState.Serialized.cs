@@ -215,7 +215,7 @@ namespace S
         [ProtoMember(76)]
         public bool NewLevelUnlocked { get; set; }
 
-        // Not serialized: the hand-written part reads them.
+        // Not serialized: the quest and stage views in SportsmanState.cs read them.
         public QuestsCollection Quests { get; } = new QuestsCollection();
 
         public Dictionary<string, StageData> Stages { get; } = new Dictionary<string, StageData>();
