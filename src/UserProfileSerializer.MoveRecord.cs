@@ -20,7 +20,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 		AnimationId fromAnim = obj.FromAnim;
 		// A value whose underlying number is 0 is left out of the stream entirely. On read the
 		// property then keeps whatever a new MoveRecordData holds.
-		if (fromAnim != 0)
+		if (fromAnim != AnimationId.Idle)
 		{
 			// The header byte is (1 << 3) | 0 = 0x08, followed by the varint, so Run is written as
 			// 0x08 0x01.
@@ -119,7 +119,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 			}
 		}
 		AnimationId toAnim = obj.ToAnim;
-		if (toAnim != 0)
+		if (toAnim != AnimationId.Idle)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (toAnim)
@@ -214,7 +214,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 			}
 		}
 		BattleActionType actionType = obj.ActionType;
-		if (actionType != 0)
+		if (actionType != BattleActionType.BAT_TACK)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			switch (actionType)
@@ -700,12 +700,11 @@ public sealed partial class UserProfileSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<MoveFrameData> list = frames;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each frame is read from null, so a fresh MoveFrameData is always built.
 					MoveFrameData item = Read((MoveFrameData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					frames.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -769,12 +768,12 @@ public sealed partial class UserProfileSerializer : TypeModel
 		if (obj.WomanRecords != null)
 		{
 			List<MoveRecordData> womanRecords = obj.WomanRecords;
-			foreach (MoveRecordData item2 in womanRecords)
+			foreach (MoveRecordData item in womanRecords)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
