@@ -9,7 +9,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 
         // Only the exact type is accepted; a subclass instance throws, because this writer knows
         // only these nine fields and would silently drop anything a subclass adds.
-        if ((object)(((object)obj).GetType()) != (object)(typeof(global::S.MoveFrameData))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.MoveFrameData), (((object)obj).GetType()));
+        if (obj.GetType() != typeof(global::S.MoveFrameData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.MoveFrameData), obj.GetType());
         {
             int val = obj.FrameNum;
             // Zero is not written, so reading leaves FrameNum at whatever the object already
@@ -20,9 +20,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
-        { global::S.Vect3 val = obj.WeaponRootPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write((global::S.Vect3)val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
-        { global::S.Vect3 val = obj.WeaponTipPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write((global::S.Vect3)val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
-        { global::S.Vect3 val = obj.AttackerPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write((global::S.Vect3)val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+        { global::S.Vect3 val = obj.WeaponRootPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write(val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+        { global::S.Vect3 val = obj.WeaponTipPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write(val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+        { global::S.Vect3 val = obj.AttackerPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write(val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         {
             global::S.MoveFrameState val = obj.State;
             // STANDING is the default and is never written. A missing field 5 therefore reads back
@@ -212,8 +212,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        { global::S.Vect3 val = obj.ChestCollisionPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write((global::S.Vect3)val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
-        { global::S.Vect3 val = obj.HeadCollisionPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write((global::S.Vect3)val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+        { global::S.Vect3 val = obj.ChestCollisionPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write(val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+        { global::S.Vect3 val = obj.HeadCollisionPos; if (val != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer); Write(val, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         {
             bool val = obj.IsInTransition;
             // False is omitted; only true is written.
@@ -223,7 +223,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // Re-emits the fields captured by the default branch of Read, after all known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
 
     }
@@ -240,8 +240,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             // The new instance is registered with the reader straight after creation and before
             // any nested read, so reference tracking sees this object first.
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-            int FrameNum = reader.ReadInt32();
-            obj.FrameNum = (int)FrameNum;
+            obj.FrameNum = reader.ReadInt32();
 
             break;
         case 2: {
@@ -251,9 +250,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             global::S.Vect3 val = obj.WeaponRootPos;
             // StartSubItem and EndSubItem bound the length-prefixed Vect3 payload. EndSubItem must
             // follow the nested read so the reader resumes at the next field of this message.
-            var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::S.Vect3 found = Read((global::S.Vect3)val, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::S.Vect3 found = Read(val, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(found != null) { obj.WeaponRootPos = found;}
 
             break;
@@ -261,9 +260,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         case 3: {
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
             global::S.Vect3 val = obj.WeaponTipPos;
-            var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::S.Vect3 found = Read((global::S.Vect3)val, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::S.Vect3 found = Read(val, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(found != null) { obj.WeaponTipPos = found;}
 
             break;
@@ -271,9 +270,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         case 4: {
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
             global::S.Vect3 val = obj.AttackerPos;
-            var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::S.Vect3 found = Read((global::S.Vect3)val, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::S.Vect3 found = Read(val, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(found != null) { obj.AttackerPos = found;}
 
             break;
@@ -400,9 +399,9 @@ case ((int)27):
         case 7: {
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
             global::S.Vect3 val = obj.ChestCollisionPos;
-            var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::S.Vect3 found = Read((global::S.Vect3)val, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::S.Vect3 found = Read(val, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(found != null) { obj.ChestCollisionPos = found;}
 
             break;
@@ -410,17 +409,16 @@ case ((int)27):
         case 8: {
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
             global::S.Vect3 val = obj.HeadCollisionPos;
-            var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::S.Vect3 found = Read((global::S.Vect3)val, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::S.Vect3 found = Read(val, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(found != null) { obj.HeadCollisionPos = found;}
 
             break;
         }
         case 9:
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-            bool IsInTransition = reader.ReadBoolean();
-            obj.IsInTransition = (bool)IsInTransition;
+            obj.IsInTransition = reader.ReadBoolean();
 
             break;
         // Unrecognised field numbers are stored on the object as extension data, so the extension
@@ -428,7 +426,7 @@ case ((int)27):
         // load/save round trip.
         default:
             if(obj == null) { obj = new global::S.MoveFrameData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
 
             break;
         }
@@ -450,17 +448,17 @@ case ((int)27):
         case global::S.MoveFrameState.STANDING : 
 
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
         case global::S.MoveFrameState.JUMPING : 
 
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
         case global::S.MoveFrameState.FALLING : 
 
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
