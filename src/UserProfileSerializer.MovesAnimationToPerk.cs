@@ -14,7 +14,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         // ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream. That 0 is the
         // only way this loop ends.
         while ((num = reader.ReadFieldHeader()) > 0) {
-            int num2;
+            int fieldNumber;
             SubItemToken token;
             switch (num) {
                 case 1:
@@ -23,14 +23,14 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     // tracking in creation order.
                     if (obj == null) {
                         S.MovesAnimationData typed = new S.MovesAnimationData();
-                        ProtoReader.NoteObject((object)typed, reader);
+                        ProtoReader.NoteObject(typed, reader);
                         obj = typed;
                     }
                     List<S.MoveRecordData> manRecords = obj.ManRecords;
                     if (manRecords == null) {
                         manRecords = new List<S.MoveRecordData>();
                     }
-                    num2 = reader.FieldNumber;
+                    fieldNumber = reader.FieldNumber;
                     // Consecutive entries with the same field number are consumed here without
                     // going back to the outer switch. Entries of this field that appear later,
                     // after another field, re-enter this case.
@@ -46,19 +46,19 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.EndSubItem(token, reader);
                         fieldReference.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num2));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 2:
                     if (obj == null) {
                         S.MovesAnimationData typed = new S.MovesAnimationData();
-                        ProtoReader.NoteObject((object)typed, reader);
+                        ProtoReader.NoteObject(typed, reader);
                         obj = typed;
                     }
                     List<S.MoveRecordData> womanRecords = obj.WomanRecords;
                     if (womanRecords == null) {
                         womanRecords = new List<S.MoveRecordData>();
                     }
-                    num2 = reader.FieldNumber;
+                    fieldNumber = reader.FieldNumber;
                     do {
                         List<S.MoveRecordData> fieldReference = womanRecords;
                         token = ProtoReader.StartSubItem(reader);
@@ -66,17 +66,17 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.EndSubItem(token, reader);
                         fieldReference.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num2));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 // Field numbers other than 1 and 2 are kept as extension data rather than dropped.
                 // Write emits them again when the object is saved.
                 default:
                     if (obj == null) {
                         S.MovesAnimationData typed = new S.MovesAnimationData();
-                        ProtoReader.NoteObject((object)typed, reader);
+                        ProtoReader.NoteObject(typed, reader);
                         obj = typed;
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -84,7 +84,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         // guaranteed.
         if (obj == null) {
             S.MovesAnimationData nextObj = new S.MovesAnimationData();
-            ProtoReader.NoteObject((object)nextObj, reader);
+            ProtoReader.NoteObject(nextObj, reader);
             obj = nextObj;
         }
         return obj;
@@ -99,23 +99,23 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(S.NameCountStruct)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(S.NameCountStruct), obj.GetType());
         }
-        string val = obj.Name;
+        string name = obj.Name;
         // Both null and "" are left off the wire. A reader therefore cannot tell them apart: a
         // round-tripped empty name comes back as whatever the type's default Name is.
-        if (val != null && val != "") {
+        if (name != null && name != "") {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(val, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int val2 = obj.Count;
+        int count = obj.Count;
         // A zero Count is not written, so a reader receives the type's default instead. This
         // matches the implicit-default convention used by every scalar field in this serializer.
-        if (val2 != 0) {
+        if (count != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
         // Unknown fields captured at read time are written back after the known ones. This lets
         // data from a newer schema survive a load and save cycle through this code.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -132,11 +132,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject((object)typed, reader);
                         obj = typed;
                     }
-                    string x = reader.ReadString();
+                    string name = reader.ReadString();
                     // The null check means a string read from the data only ever replaces Name; it
                     // never clears it.
-                    if (x != null) {
-                        obj.Name = x;
+                    if (name != null) {
+                        obj.Name = name;
                     }
                     continue;
                 case 2:
@@ -147,8 +147,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // A negative Count arrives as a ten-byte varint. ReadInt32 narrows it back to
                     // the original 32-bit value.
-                    int num2 = reader.ReadInt32();
-                    obj.Count = num2;
+                    obj.Count = reader.ReadInt32();
                     continue;
                 // Unknown fields are buffered on the object so that they round-trip.
                 default:
@@ -574,7 +573,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
             // A value outside the four listed members throws rather than writing an undefined
             // number.
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)val);
+                ProtoWriter.ThrowEnumException(writer, val);
                 break;
         }
     }
@@ -616,29 +615,29 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(S.OnTierFightStatistics)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(S.OnTierFightStatistics), obj.GetType());
         }
-        int val = obj.TotalFight;
-        if (val != 0) {
+        int totalFight = obj.TotalFight;
+        if (totalFight != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(totalFight, writer);
         }
-        int val2 = obj.WinFight;
-        if (val2 != 0) {
+        int winFight = obj.WinFight;
+        if (winFight != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(winFight, writer);
         }
         // No relation between TotalFight, WinFight and LoseFight is checked here. Each counter is
         // written independently.
-        int val3 = obj.LoseFight;
-        if (val3 != 0) {
+        int loseFight = obj.LoseFight;
+        if (loseFight != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val3, writer);
+            ProtoWriter.WriteInt32(loseFight, writer);
         }
-        int val4 = obj.TryBossWin;
-        if (val4 != 0) {
+        int tryBossWin = obj.TryBossWin;
+        if (tryBossWin != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val4, writer);
+            ProtoWriter.WriteInt32(tryBossWin, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -648,7 +647,6 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
     private static S.OnTierFightStatistics Read(S.OnTierFightStatistics obj, ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
-            int num2;
             switch (num) {
                 case 1:
                     if (obj == null) {
@@ -658,8 +656,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // When a field repeats, each occurrence overwrites the previous one, so the
                     // last value wins.
-                    num2 = reader.ReadInt32();
-                    obj.TotalFight = num2;
+                    obj.TotalFight = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null) {
@@ -667,8 +664,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject((object)typed, reader);
                         obj = typed;
                     }
-                    num2 = reader.ReadInt32();
-                    obj.WinFight = num2;
+                    obj.WinFight = reader.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null) {
@@ -676,8 +672,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject((object)typed, reader);
                         obj = typed;
                     }
-                    num2 = reader.ReadInt32();
-                    obj.LoseFight = num2;
+                    obj.LoseFight = reader.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null) {
@@ -685,8 +680,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject((object)typed, reader);
                         obj = typed;
                     }
-                    num2 = reader.ReadInt32();
-                    obj.TryBossWin = num2;
+                    obj.TryBossWin = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null) {
