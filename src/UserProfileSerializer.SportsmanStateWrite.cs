@@ -27,30 +27,30 @@ public sealed partial class UserProfileSerializer : TypeModel
 		// Repeated message fields are written unpacked: one field header plus a length-prefixed
 		// sub-item per element. A null list and an empty list both produce no bytes and read back
 		// the same way.
-		System.Collections.Generic.List<BattleActionState> dummyValue1_v0 = instance.OpenedActions;
-		if (dummyValue1_v0 != null)
-			foreach (var dummyValue1 in (System.Collections.Generic.List<BattleActionState>)dummyValue1_v0)
+		System.Collections.Generic.List<BattleActionState> openedActions = instance.OpenedActions;
+		if (openedActions != null)
+			foreach (var action in openedActions)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, (ProtoWriter)dest);
 				// StartSubItem and EndSubItem must wrap each nested Write so the writer can fill
 				// in the element's length prefix; the token ties the end call to its start, and
 				// nesting must stay balanced.
-				SubItemToken dummyToken1 = ProtoWriter.StartSubItem(dummyValue1, (ProtoWriter)dest);
-				Write((BattleActionState)dummyValue1, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken1, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(action, dest);
+				Write(action, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
-		S.PlayerChar dummyValue2_v0 = (S.PlayerChar)instance.Character;
+		S.PlayerChar character = instance.Character;
 		// Mercenary is treated as the default and never written, although the switch below maps it
 		// to 2. A reader whose default for field 2 is not Mercenary would restore a different
 		// character for profiles that omit the field.
-		if (dummyValue2_v0 != S.PlayerChar.Mercenary)
+		if (character != S.PlayerChar.Mercenary)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, (ProtoWriter)dest);
 			// Enum members are mapped to fixed wire numbers rather than cast, so reordering or
 			// inserting members in PlayerChar does not change stored data. Example: Gunner is always
 			// written as 1 whatever its C# value.
-			switch (dummyValue2_v0)
+			switch (character)
 			{
 				case S.PlayerChar.Warrior:
 					ProtoWriter.WriteInt32((int)0, (ProtoWriter)dest);
@@ -64,320 +64,318 @@ public sealed partial class UserProfileSerializer : TypeModel
 				// Any value outside the three known characters, such as an integer cast to
 				// PlayerChar, aborts the whole write rather than storing an unreadable number.
 				default:
-					ProtoWriter.ThrowEnumException((ProtoWriter)dest, (object)((S.PlayerChar)dummyValue2_v0));
+					ProtoWriter.ThrowEnumException(dest, character);
 					break;
 			}
 		}
 
-		System.Collections.Generic.List<CampaignLevelState> dummyValue3_v0 = instance.Levels;
-		if (dummyValue3_v0 != null)
-			foreach (var dummyValue3 in (System.Collections.Generic.List<CampaignLevelState>)dummyValue3_v0)
+		System.Collections.Generic.List<CampaignLevelState> levels = instance.Levels;
+		if (levels != null)
+			foreach (var level in levels)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken3 = ProtoWriter.StartSubItem(dummyValue3, (ProtoWriter)dest);
-				Write((CampaignLevelState)dummyValue3, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken3, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(level, dest);
+				Write(level, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
 		// Energy, PVPEnergy, MkEnergy and AdvertisementEnergy share the EnergyState type but are
 		// told apart only by field number (4, 21, 55 and 59), so those numbers must not be
 		// swapped.
-		S.EnergyState dummyValue4_v0 = instance.Energy;
-		if (dummyValue4_v0 != null)
+		S.EnergyState energy = instance.Energy;
+		if (energy != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken4 = ProtoWriter.StartSubItem(dummyValue4_v0, (ProtoWriter)dest);
-			Write((S.EnergyState)dummyValue4_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken4, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(energy, dest);
+			Write(energy, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		int dummyValue5_v0 = instance.RandomSeed;
-		if (dummyValue5_v0 != 0/*default(Int32)*/)
+		int randomSeed = instance.RandomSeed;
+		if (randomSeed != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue5_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(randomSeed, dest);
 		}
 
-		S.PvpTournamentData dummyValue6_v0 = instance.TournamentData;
-		if (dummyValue6_v0 != null)
+		S.PvpTournamentData tournamentData = instance.TournamentData;
+		if (tournamentData != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken6 = ProtoWriter.StartSubItem(dummyValue6_v0, (ProtoWriter)dest);
-			Write((S.PvpTournamentData)dummyValue6_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken6, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(tournamentData, dest);
+			Write(tournamentData, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		S.EloPlayer dummyValue7_v0 = instance.TournamentRating;
-		if (dummyValue7_v0 != null)
+		S.EloPlayer tournamentRating = instance.TournamentRating;
+		if (tournamentRating != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken7 = ProtoWriter.StartSubItem(dummyValue7_v0, (ProtoWriter)dest);
-			Write((S.EloPlayer)dummyValue7_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken7, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(tournamentRating, dest);
+			Write(tournamentRating, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		// The local variable names skip numbers, but the field numbers stay consecutive here:
-		// UserId is field 8, and later fields follow from that.
-		int dummyValue9_v0 = instance.UserId;
-		if (dummyValue9_v0 != 0/*default(Int32)*/)
+		int userId = instance.UserId;
+		if (userId != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue9_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(userId, dest);
 		}
 
-		int dummyValue11_v0 = instance.Ingame;
-		if (dummyValue11_v0 != 0/*default(Int32)*/)
+		int ingame = instance.Ingame;
+		if (ingame != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue11_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(ingame, dest);
 		}
 
-		int dummyValue15_v0 = instance.Real;
-		if (dummyValue15_v0 != 0/*default(Int32)*/)
+		int real = instance.Real;
+		if (real != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue15_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(real, dest);
 		}
 
-		int dummyValue17_v0 = instance.Experience;
-		if (dummyValue17_v0 != 0/*default(Int32)*/)
+		int experience = instance.Experience;
+		if (experience != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue17_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(experience, dest);
 		}
 
-		System.Collections.Generic.List<CustomizationPartState> dummyValue20_v0 = instance.Customization;
-		if (dummyValue20_v0 != null)
-			foreach (var dummyValue20 in (System.Collections.Generic.List<CustomizationPartState>)dummyValue20_v0)
+		System.Collections.Generic.List<CustomizationPartState> customization = instance.Customization;
+		if (customization != null)
+			foreach (var part in customization)
 			{
 				ProtoWriter.WriteFieldHeader(12, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken20 = ProtoWriter.StartSubItem(dummyValue20, (ProtoWriter)dest);
-				Write((CustomizationPartState)dummyValue20, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken20, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(part, dest);
+				Write(part, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
 		// Each string element gets its own field 13 header. Elements are written as they stand,
 		// with no check for null or empty entries.
-		System.Collections.Generic.List<string> dummyValue21_v0 = instance.OwnedProperty;
-		if (dummyValue21_v0 != null)
-			foreach (var dummyValue21 in (System.Collections.Generic.List<string>)dummyValue21_v0)
+		System.Collections.Generic.List<string> ownedProperty = instance.OwnedProperty;
+		if (ownedProperty != null)
+			foreach (var property in ownedProperty)
 			{
 				ProtoWriter.WriteFieldHeader(13, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue21, (ProtoWriter)dest);
+				ProtoWriter.WriteString(property, dest);
 			}
 
-		string dummyValue23_v0 = instance.EquippedWeapon;
+		string equippedWeapon = instance.EquippedWeapon;
 		// Single strings are skipped when null or empty, so an empty name and a missing name read
 		// back identically.
-		if (dummyValue23_v0 != null && dummyValue23_v0 != ""/*String.Empty*/)
+		if (equippedWeapon != null && equippedWeapon != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue23_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(equippedWeapon, dest);
 		}
 
-		System.Collections.Generic.List<NotificationContainer> dummyValue25_v0 = instance.ActiveNotifications;
-		if (dummyValue25_v0 != null)
-			foreach (var dummyValue25 in (System.Collections.Generic.List<NotificationContainer>)dummyValue25_v0)
+		System.Collections.Generic.List<NotificationContainer> activeNotifications = instance.ActiveNotifications;
+		if (activeNotifications != null)
+			foreach (var notification in activeNotifications)
 			{
 				ProtoWriter.WriteFieldHeader(15, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken25 = ProtoWriter.StartSubItem(dummyValue25, (ProtoWriter)dest);
-				Write((NotificationContainer)dummyValue25, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken25, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(notification, dest);
+				Write(notification, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
-		string dummyValue28_v0 = instance.Name;
-		if (dummyValue28_v0 != null && dummyValue28_v0 != ""/*String.Empty*/)
+		string name = instance.Name;
+		if (name != null && name != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(16, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue28_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(name, dest);
 		}
 
-		string dummyValue29_v0 = instance.Country;
-		if (dummyValue29_v0 != null && dummyValue29_v0 != ""/*String.Empty*/)
+		string country = instance.Country;
+		if (country != null && country != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(17, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue29_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(country, dest);
 		}
 
-		string dummyValue30_v0 = instance.Banner;
-		if (dummyValue30_v0 != null && dummyValue30_v0 != ""/*String.Empty*/)
+		string banner = instance.Banner;
+		if (banner != null && banner != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(18, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue30_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(banner, dest);
 		}
 
-		System.Collections.Generic.List<QuestState> dummyValue31_v0 = instance.QuestState;
-		if (dummyValue31_v0 != null)
-			foreach (var dummyValue31 in (System.Collections.Generic.List<QuestState>)dummyValue31_v0)
+		System.Collections.Generic.List<QuestState> questStates = instance.QuestState;
+		if (questStates != null)
+			foreach (var questState in questStates)
 			{
 				ProtoWriter.WriteFieldHeader(19, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken31 = ProtoWriter.StartSubItem(dummyValue31, (ProtoWriter)dest);
-				Write((QuestState)dummyValue31, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken31, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(questState, dest);
+				Write(questState, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
-		S.QuestLogicData dummyValue32_v0 = instance.QuestLogicData;
-		if (dummyValue32_v0 != null)
+		S.QuestLogicData questLogicData = instance.QuestLogicData;
+		if (questLogicData != null)
 		{
 			ProtoWriter.WriteFieldHeader(20, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken32 = ProtoWriter.StartSubItem(dummyValue32_v0, (ProtoWriter)dest);
-			Write((S.QuestLogicData)dummyValue32_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken32, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(questLogicData, dest);
+			Write(questLogicData, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		S.EnergyState dummyValue33_v0 = instance.PVPEnergy;
-		if (dummyValue33_v0 != null)
+		S.EnergyState pvpEnergy = instance.PVPEnergy;
+		if (pvpEnergy != null)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken33 = ProtoWriter.StartSubItem(dummyValue33_v0, (ProtoWriter)dest);
-			Write((S.EnergyState)dummyValue33_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken33, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(pvpEnergy, dest);
+			Write(pvpEnergy, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		S.PvpState dummyValue34_v0 = instance.PvpState;
-		if (dummyValue34_v0 != null)
+		S.PvpState pvpState = instance.PvpState;
+		if (pvpState != null)
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken34 = ProtoWriter.StartSubItem(dummyValue34_v0, (ProtoWriter)dest);
-			Write((S.PvpState)dummyValue34_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken34, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(pvpState, dest);
+			Write(pvpState, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		string dummyValue35_v0 = instance.CurrentTournamentId;
-		if (dummyValue35_v0 != null && dummyValue35_v0 != ""/*String.Empty*/)
+		string currentTournamentId = instance.CurrentTournamentId;
+		if (currentTournamentId != null && currentTournamentId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(23, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue35_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(currentTournamentId, dest);
 		}
 
-		int dummyValue36_v0 = instance.CurrentTournamentPRating;
-		if (dummyValue36_v0 != 0/*default(Int32)*/)
+		int currentTournamentPRating = instance.CurrentTournamentPRating;
+		if (currentTournamentPRating != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(24, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue36_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(currentTournamentPRating, dest);
 		}
 
-		int dummyValue38_v0 = instance.ReachedTournamentStep;
-		if (dummyValue38_v0 != 0/*default(Int32)*/)
+		int reachedTournamentStep = instance.ReachedTournamentStep;
+		if (reachedTournamentStep != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(25, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue38_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(reachedTournamentStep, dest);
 		}
 
 		// Timestamps use WriteInt64. A negative value would be encoded as a ten-byte varint
 		// instead of being shortened.
-		long dummyValue40_v0 = instance.CurrentTournamentBeginTimestamp;
-		if (dummyValue40_v0 != 0/*default(Int64)*/)
+		long currentTournamentBeginTimestamp = instance.CurrentTournamentBeginTimestamp;
+		if (currentTournamentBeginTimestamp != 0/*default(Int64)*/)
 		{
 			ProtoWriter.WriteFieldHeader(26, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt64((long)dummyValue40_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt64(currentTournamentBeginTimestamp, dest);
 		}
 
-		string dummyValue42_v0 = instance.FacebookOpponentId;
-		if (dummyValue42_v0 != null && dummyValue42_v0 != ""/*String.Empty*/)
+		string facebookOpponentId = instance.FacebookOpponentId;
+		if (facebookOpponentId != null && facebookOpponentId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(27, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue42_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(facebookOpponentId, dest);
 		}
 
-		System.Collections.Generic.List<string> dummyValue43_v0 = instance.UnlockedLockers;
-		if (dummyValue43_v0 != null)
-			foreach (var dummyValue43 in (System.Collections.Generic.List<string>)dummyValue43_v0)
+		System.Collections.Generic.List<string> unlockedLockers = instance.UnlockedLockers;
+		if (unlockedLockers != null)
+			foreach (var locker in unlockedLockers)
 			{
 				ProtoWriter.WriteFieldHeader(28, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue43, (ProtoWriter)dest);
+				ProtoWriter.WriteString(locker, dest);
 			}
 
-		string dummyValue46_v0 = instance.CurrentActionsSetId;
-		if (dummyValue46_v0 != null && dummyValue46_v0 != ""/*String.Empty*/)
+		string currentActionsSetId = instance.CurrentActionsSetId;
+		if (currentActionsSetId != null && currentActionsSetId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(29, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue46_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(currentActionsSetId, dest);
 		}
 
-		int dummyValue47_v0 = instance.TutorialSteps;
-		if (dummyValue47_v0 != 0/*default(Int32)*/)
+		int tutorialSteps = instance.TutorialSteps;
+		if (tutorialSteps != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(30, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue47_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(tutorialSteps, dest);
 		}
 
-		int dummyValue50_v0 = instance.LearnedActions;
-		if (dummyValue50_v0 != 0/*default(Int32)*/)
+		int learnedActions = instance.LearnedActions;
+		if (learnedActions != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(31, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue50_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(learnedActions, dest);
 		}
 
-		System.Collections.Generic.List<StyleGroupState> dummyValue51_v0 = instance.StyleGroupState;
-		if (dummyValue51_v0 != null)
-			foreach (var dummyValue51 in (System.Collections.Generic.List<StyleGroupState>)dummyValue51_v0)
+		System.Collections.Generic.List<StyleGroupState> styleGroups = instance.StyleGroupState;
+		if (styleGroups != null)
+			foreach (var styleGroup in styleGroups)
 			{
 				ProtoWriter.WriteFieldHeader(32, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken51 = ProtoWriter.StartSubItem(dummyValue51, (ProtoWriter)dest);
-				Write((StyleGroupState)dummyValue51, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken51, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(styleGroup, dest);
+				Write(styleGroup, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
-		S.WinStatistics dummyValue52_v0 = instance.WinStatistics;
-		if (dummyValue52_v0 != null)
+		S.WinStatistics winStatistics = instance.WinStatistics;
+		if (winStatistics != null)
 		{
 			ProtoWriter.WriteFieldHeader(33, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken52 = ProtoWriter.StartSubItem(dummyValue52_v0, (ProtoWriter)dest);
-			Write((S.WinStatistics)dummyValue52_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken52, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(winStatistics, dest);
+			Write(winStatistics, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		System.Collections.Generic.List<ClubMissionState> dummyValue53_v0 = instance.ClubMissionStates;
-		if (dummyValue53_v0 != null)
-			foreach (var dummyValue53 in (System.Collections.Generic.List<ClubMissionState>)dummyValue53_v0)
+		System.Collections.Generic.List<ClubMissionState> clubMissionStates = instance.ClubMissionStates;
+		if (clubMissionStates != null)
+			foreach (var missionState in clubMissionStates)
 			{
 				ProtoWriter.WriteFieldHeader(34, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken53 = ProtoWriter.StartSubItem(dummyValue53, (ProtoWriter)dest);
-				Write((ClubMissionState)dummyValue53, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken53, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(missionState, dest);
+				Write(missionState, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
-		System.Collections.Generic.List<string> dummyValue55_v0 = instance.ClubCompletedMisttions;
-		if (dummyValue55_v0 != null)
-			foreach (var dummyValue55 in (System.Collections.Generic.List<string>)dummyValue55_v0)
+		System.Collections.Generic.List<string> completedMissions = instance.ClubCompletedMisttions;
+		if (completedMissions != null)
+			foreach (var completedMission in completedMissions)
 			{
 				ProtoWriter.WriteFieldHeader(35, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue55, (ProtoWriter)dest);
+				ProtoWriter.WriteString(completedMission, dest);
 			}
 
-		string dummyValue56_v0 = instance.FacebookId;
-		if (dummyValue56_v0 != null && dummyValue56_v0 != ""/*String.Empty*/)
+		string facebookId = instance.FacebookId;
+		if (facebookId != null && facebookId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(36, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue56_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(facebookId, dest);
 		}
 
-		int dummyValue57_v0 = instance.IngameInapp;
-		if (dummyValue57_v0 != 0/*default(Int32)*/)
+		int ingameInapp = instance.IngameInapp;
+		if (ingameInapp != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(37, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue57_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(ingameInapp, dest);
 		}
 
-		int dummyValue60_v0 = instance.RealInapp;
-		if (dummyValue60_v0 != 0/*default(Int32)*/)
+		int realInapp = instance.RealInapp;
+		if (realInapp != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(38, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue60_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(realInapp, dest);
 		}
 
 		// Each event type becomes its own field 39 entry with its fixed wire number, so the order
 		// of the list is kept in the output.
-		System.Collections.Generic.List<S.CampaignEventType> dummyValue62_v0 = instance.EventTypes;
-		if (dummyValue62_v0 != null)
-			foreach (var dummyValue62 in (System.Collections.Generic.List<S.CampaignEventType>)dummyValue62_v0)
+		System.Collections.Generic.List<S.CampaignEventType> eventTypes = instance.EventTypes;
+		if (eventTypes != null)
+			foreach (var eventType in eventTypes)
 			{
 				ProtoWriter.WriteFieldHeader(39, WireType.Variant, (ProtoWriter)dest);
 				// The wire numbers 0 to 22 must stay tied to these member names even if the enum
 				// is reordered. EVENT_TYPE_D is written as 0 here because list elements are not subject
 				// to the default-skip rule.
-				switch (((S.CampaignEventType)dummyValue62))
+				switch (eventType)
 				{
 					case S.CampaignEventType.EVENT_TYPE_D:
 						ProtoWriter.WriteInt32((int)0, (ProtoWriter)dest);
@@ -451,203 +449,203 @@ public sealed partial class UserProfileSerializer : TypeModel
 					// An unknown CampaignEventType stops serialization of the whole profile, not
 					// just of this entry.
 					default:
-						ProtoWriter.ThrowEnumException((ProtoWriter)dest, (object)((S.CampaignEventType)dummyValue62));
+						ProtoWriter.ThrowEnumException(dest, eventType);
 						break;
 				}
 			}
 
-		int dummyValue63_v0 = instance.CommandSerialNumber;
-		if (dummyValue63_v0 != 0/*default(Int32)*/)
+		int commandSerialNumber = instance.CommandSerialNumber;
+		if (commandSerialNumber != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(40, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue63_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(commandSerialNumber, dest);
 		}
 
-		System.Collections.Generic.List<CampaignEventWeight> dummyValue64_v0 = instance.CampaignEventWeights;
-		if (dummyValue64_v0 != null)
-			foreach (var dummyValue64 in (System.Collections.Generic.List<CampaignEventWeight>)dummyValue64_v0)
+		System.Collections.Generic.List<CampaignEventWeight> campaignEventWeights = instance.CampaignEventWeights;
+		if (campaignEventWeights != null)
+			foreach (var weight in campaignEventWeights)
 			{
 				ProtoWriter.WriteFieldHeader(41, WireType.String, (ProtoWriter)dest);
-				SubItemToken dummyToken64 = ProtoWriter.StartSubItem(dummyValue64, (ProtoWriter)dest);
-				Write((CampaignEventWeight)dummyValue64, (ProtoWriter)dest);
-				ProtoWriter.EndSubItem(dummyToken64, (ProtoWriter)dest);
+				SubItemToken token = ProtoWriter.StartSubItem(weight, dest);
+				Write(weight, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 
-		System.Collections.Generic.List<string> dummyValue65_v0 = instance.VisitedMenus;
-		if (dummyValue65_v0 != null)
-			foreach (var dummyValue65 in (System.Collections.Generic.List<string>)dummyValue65_v0)
+		System.Collections.Generic.List<string> visitedMenus = instance.VisitedMenus;
+		if (visitedMenus != null)
+			foreach (var menu in visitedMenus)
 			{
 				ProtoWriter.WriteFieldHeader(42, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue65, (ProtoWriter)dest);
+				ProtoWriter.WriteString(menu, dest);
 			}
 
 		// Integer lists are written unpacked, one field header per value, rather than as one
 		// packed block.
-		System.Collections.Generic.List<int> dummyValue67_v0 = instance.StatisticFlags;
-		if (dummyValue67_v0 != null)
-			foreach (var dummyValue67 in (System.Collections.Generic.List<int>)dummyValue67_v0)
+		System.Collections.Generic.List<int> statisticFlags = instance.StatisticFlags;
+		if (statisticFlags != null)
+			foreach (var flag in statisticFlags)
 			{
 				ProtoWriter.WriteFieldHeader(43, WireType.Variant, (ProtoWriter)dest);
-				ProtoWriter.WriteInt32((int)dummyValue67, (ProtoWriter)dest);
+				ProtoWriter.WriteInt32(flag, dest);
 			}
 
 		// Booleans are written only when true, so false and absent read back the same.
-		bool dummyValue69_v0 = instance.IsUnlockTierSequenceActive;
-		if (dummyValue69_v0 != false/*default(Boolean)*/)
+		bool isUnlockTierSequenceActive = instance.IsUnlockTierSequenceActive;
+		if (isUnlockTierSequenceActive != false/*default(Boolean)*/)
 		{
 			ProtoWriter.WriteFieldHeader(44, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteBoolean((bool)dummyValue69_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteBoolean(isUnlockTierSequenceActive, dest);
 		}
 
-		int dummyValue70_v0 = instance.AchievementPoints;
-		if (dummyValue70_v0 != 0/*default(Int32)*/)
+		int achievementPoints = instance.AchievementPoints;
+		if (achievementPoints != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(45, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue70_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(achievementPoints, dest);
 		}
 
-		long dummyValue71_v0 = instance.DailyRewardTimestamp;
-		if (dummyValue71_v0 != 0/*default(Int64)*/)
+		long dailyRewardTimestamp = instance.DailyRewardTimestamp;
+		if (dailyRewardTimestamp != 0/*default(Int64)*/)
 		{
 			ProtoWriter.WriteFieldHeader(46, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt64((long)dummyValue71_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt64(dailyRewardTimestamp, dest);
 		}
 
-		int dummyValue72_v0 = instance.DailyRewardIdx;
-		if (dummyValue72_v0 != 0/*default(Int32)*/)
+		int dailyRewardIdx = instance.DailyRewardIdx;
+		if (dailyRewardIdx != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(47, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue72_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(dailyRewardIdx, dest);
 		}
 
 		// Floats use Fixed32, always four bytes. The != 0 test also skips -0.0, while NaN is not
 		// equal to 0 and so is written.
-		float dummyValue73_v0 = instance.DifficultySkillPoints;
-		if (dummyValue73_v0 != 0/*default(Single)*/)
+		float difficultySkillPoints = instance.DifficultySkillPoints;
+		if (difficultySkillPoints != 0/*default(Single)*/)
 		{
 			ProtoWriter.WriteFieldHeader(48, WireType.Fixed32, (ProtoWriter)dest);
-			ProtoWriter.WriteSingle((float)dummyValue73_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteSingle(difficultySkillPoints, dest);
 		}
 
-		string dummyValue74_v0 = instance.LastVisitedTournamentId;
-		if (dummyValue74_v0 != null && dummyValue74_v0 != ""/*String.Empty*/)
+		string lastVisitedTournamentId = instance.LastVisitedTournamentId;
+		if (lastVisitedTournamentId != null && lastVisitedTournamentId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(49, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue74_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(lastVisitedTournamentId, dest);
 		}
 
-		System.Collections.Generic.List<string> dummyValue76_v0 = instance.SpottedItems;
-		if (dummyValue76_v0 != null)
-			foreach (var dummyValue76 in (System.Collections.Generic.List<string>)dummyValue76_v0)
+		System.Collections.Generic.List<string> spottedItems = instance.SpottedItems;
+		if (spottedItems != null)
+			foreach (var item in spottedItems)
 			{
 				ProtoWriter.WriteFieldHeader(50, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue76, (ProtoWriter)dest);
+				ProtoWriter.WriteString(item, dest);
 			}
 
-		float dummyValue79_v0 = instance.PvpSkillPoints;
-		if (dummyValue79_v0 != 0/*default(Single)*/)
+		float pvpSkillPoints = instance.PvpSkillPoints;
+		if (pvpSkillPoints != 0/*default(Single)*/)
 		{
 			ProtoWriter.WriteFieldHeader(51, WireType.Fixed32, (ProtoWriter)dest);
-			ProtoWriter.WriteSingle((float)dummyValue79_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteSingle(pvpSkillPoints, dest);
 		}
 
-		System.Collections.Generic.List<int> dummyValue81_v0 = instance.UsedCustomizationGroup;
-		if (dummyValue81_v0 != null)
-			foreach (var dummyValue81 in (System.Collections.Generic.List<int>)dummyValue81_v0)
+		System.Collections.Generic.List<int> usedCustomizationGroups = instance.UsedCustomizationGroup;
+		if (usedCustomizationGroups != null)
+			foreach (var customizationGroup in usedCustomizationGroups)
 			{
 				ProtoWriter.WriteFieldHeader(52, WireType.Variant, (ProtoWriter)dest);
-				ProtoWriter.WriteInt32((int)dummyValue81, (ProtoWriter)dest);
+				ProtoWriter.WriteInt32(customizationGroup, dest);
 			}
 
 		// Version is written like any other int, so a version of 0 is omitted and reads back as 0.
-		int dummyValue89_v0 = instance.Version;
-		if (dummyValue89_v0 != 0/*default(Int32)*/)
+		int version = instance.Version;
+		if (version != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(53, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue89_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(version, dest);
 		}
 
-		S.PlayerStatistics dummyValue90_v0 = instance.PlayerStatistics;
-		if (dummyValue90_v0 != null)
+		S.PlayerStatistics playerStatistics = instance.PlayerStatistics;
+		if (playerStatistics != null)
 		{
 			ProtoWriter.WriteFieldHeader(54, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken90 = ProtoWriter.StartSubItem(dummyValue90_v0, (ProtoWriter)dest);
-			Write((S.PlayerStatistics)dummyValue90_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken90, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(playerStatistics, dest);
+			Write(playerStatistics, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		S.EnergyState dummyValue91_v0 = instance.MkEnergy;
-		if (dummyValue91_v0 != null)
+		S.EnergyState mkEnergy = instance.MkEnergy;
+		if (mkEnergy != null)
 		{
 			ProtoWriter.WriteFieldHeader(55, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken91 = ProtoWriter.StartSubItem(dummyValue91_v0, (ProtoWriter)dest);
-			Write((S.EnergyState)dummyValue91_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken91, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(mkEnergy, dest);
+			Write(mkEnergy, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		S.MkTowerState dummyValue92_v0 = instance.MkTowerState;
-		if (dummyValue92_v0 != null)
+		S.MkTowerState mkTowerState = instance.MkTowerState;
+		if (mkTowerState != null)
 		{
 			ProtoWriter.WriteFieldHeader(56, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken92 = ProtoWriter.StartSubItem(dummyValue92_v0, (ProtoWriter)dest);
-			Write((S.MkTowerState)dummyValue92_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken92, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(mkTowerState, dest);
+			Write(mkTowerState, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		int dummyValue97_v0 = instance.TowerMoney;
-		if (dummyValue97_v0 != 0/*default(Int32)*/)
+		int towerMoney = instance.TowerMoney;
+		if (towerMoney != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(57, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue97_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(towerMoney, dest);
 		}
 
-		int dummyValue98_v0 = instance.TowerMoneInapp;
-		if (dummyValue98_v0 != 0/*default(Int32)*/)
+		int towerMoneyInapp = instance.TowerMoneInapp;
+		if (towerMoneyInapp != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(58, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue98_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(towerMoneyInapp, dest);
 		}
 
-		S.EnergyState dummyValue99_v0 = instance.AdvertisementEnergy;
-		if (dummyValue99_v0 != null)
+		S.EnergyState advertisementEnergy = instance.AdvertisementEnergy;
+		if (advertisementEnergy != null)
 		{
 			ProtoWriter.WriteFieldHeader(59, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken99 = ProtoWriter.StartSubItem(dummyValue99_v0, (ProtoWriter)dest);
-			Write((S.EnergyState)dummyValue99_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken99, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(advertisementEnergy, dest);
+			Write(advertisementEnergy, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		System.Collections.Generic.List<string> dummyValue100_v0 = instance.Receptions;
-		if (dummyValue100_v0 != null)
-			foreach (var dummyValue100 in (System.Collections.Generic.List<string>)dummyValue100_v0)
+		System.Collections.Generic.List<string> receptions = instance.Receptions;
+		if (receptions != null)
+			foreach (var reception in receptions)
 			{
 				ProtoWriter.WriteFieldHeader(60, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue100, (ProtoWriter)dest);
+				ProtoWriter.WriteString(reception, dest);
 			}
 
 		// Field numbers jump from 60 to 66 and from 67 to 71. Numbers in the gaps are not written
 		// by this method.
-		long dummyValue101_v0 = instance.RegistrationDate;
-		if (dummyValue101_v0 != 0/*default(Int64)*/)
+		long registrationDate = instance.RegistrationDate;
+		if (registrationDate != 0/*default(Int64)*/)
 		{
 			ProtoWriter.WriteFieldHeader(66, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt64((long)dummyValue101_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt64(registrationDate, dest);
 		}
 
-		int dummyValue103_v0 = instance.PlayerTotalFight;
-		if (dummyValue103_v0 != 0/*default(Int32)*/)
+		int playerTotalFight = instance.PlayerTotalFight;
+		if (playerTotalFight != 0/*default(Int32)*/)
 		{
 			ProtoWriter.WriteFieldHeader(67, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteInt32((int)dummyValue103_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteInt32(playerTotalFight, dest);
 		}
 
-		S.OnTierFightStatistics dummyValue105_v0 = instance.TierFightStatistics;
-		if (dummyValue105_v0 != null)
+		S.OnTierFightStatistics tierFightStatistics = instance.TierFightStatistics;
+		if (tierFightStatistics != null)
 		{
 			ProtoWriter.WriteFieldHeader(71, WireType.String, (ProtoWriter)dest);
-			SubItemToken dummyToken105 = ProtoWriter.StartSubItem(dummyValue105_v0, (ProtoWriter)dest);
-			Write((S.OnTierFightStatistics)dummyValue105_v0, (ProtoWriter)dest);
-			ProtoWriter.EndSubItem(dummyToken105, (ProtoWriter)dest);
+			SubItemToken token = ProtoWriter.StartSubItem(tierFightStatistics, dest);
+			Write(tierFightStatistics, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 
 		System.Collections.Generic.List<string> dummyValue106_v0 = instance.ReceivedMessageEvents;
