@@ -25,28 +25,28 @@ public sealed partial class UserProfileSerializer : TypeModel
                 // with the order of creation.
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CommanOpenNewStyle();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
-                } { var tmp = source.ReadString(); if (tmp != null) obj.StyleId = tmp; }
+                    var created = new global::S.CommanOpenNewStyle();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
+                } { var styleId = source.ReadString(); if (styleId != null) obj.StyleId = styleId; }
                 break;
             // Unknown field numbers go into the object's extension data, so they survive a
             // read/write round trip instead of being dropped.
             default:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CommanOpenNewStyle();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.CommanOpenNewStyle();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } source.AppendExtensionData(obj);
                 break;
         }
         // Reached when the stream had no fields at all, so the caller always gets an instance.
         if (obj == null)
         {
-            var __newValue = new global::S.CommanOpenNewStyle();
-            ProtoReader.NoteObject(__newValue, source);
-            obj = __newValue;
+            var created = new global::S.CommanOpenNewStyle();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -83,17 +83,17 @@ public sealed partial class UserProfileSerializer : TypeModel
             default:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CommanPvpUpdateTournament();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.CommanPvpUpdateTournament();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } source.AppendExtensionData(obj);
                 break;
         }
         if (obj == null)
         {
-            var __newValue = new global::S.CommanPvpUpdateTournament();
-            ProtoReader.NoteObject(__newValue, source);
-            obj = __newValue;
+            var created = new global::S.CommanPvpUpdateTournament();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -198,40 +198,40 @@ public sealed partial class UserProfileSerializer : TypeModel
             case 1:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CustomizationPartState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.CustomizationPartState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } obj.Part = Read(obj.Part, source); break;
             case 2:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CustomizationPartState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
-                } { var tmp = source.ReadString(); if (tmp != null) obj.Id = tmp; }
+                    var created = new global::S.CustomizationPartState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
+                } { var id = source.ReadString(); if (id != null) obj.Id = id; }
                 break;
             case 3:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CustomizationPartState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
-                } { var tmp = source.ReadString(); if (tmp != null) obj.Color = tmp; }
+                    var created = new global::S.CustomizationPartState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
+                } { var color = source.ReadString(); if (color != null) obj.Color = color; }
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.CustomizationPartState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.CustomizationPartState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } source.AppendExtensionData(obj);
                 break;
         }
         if (obj == null)
         {
-            var __newValue = new global::S.CustomizationPartState();
-            ProtoReader.NoteObject(__newValue, source);
-            obj = __newValue;
+            var created = new global::S.CustomizationPartState();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -251,21 +251,21 @@ public sealed partial class UserProfileSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::S.EloPlayer), obj.GetType());
         }
         {
-            var tmp = obj.Rating;
-            if (tmp != 0)
+            var rating = obj.Rating;
+            if (rating != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // WriteInt32 on a negative Rating produces a 10-byte varint, because the value is
                 // sign-extended to 64 bits. The field is not zigzag-encoded.
-                ProtoWriter.WriteInt32(tmp, dest);
+                ProtoWriter.WriteInt32(rating, dest);
             }
         }
         {
-            var tmp = obj.PlayedGames;
-            if (tmp != 0)
+            var playedGames = obj.PlayedGames;
+            if (playedGames != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(tmp, dest);
+                ProtoWriter.WriteInt32(playedGames, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -357,21 +357,21 @@ public sealed partial class UserProfileSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::S.EnergyState), obj.GetType());
         }
         {
-            var tmp = obj.Amount;
-            if (tmp != 0)
+            var amount = obj.Amount;
+            if (amount != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(tmp, dest);
+                ProtoWriter.WriteInt32(amount, dest);
             }
         }
         {
-            var tmp = obj.LastSpentTimestamp;
-            if (tmp != 0L)
+            var lastSpentTimestamp = obj.LastSpentTimestamp;
+            if (lastSpentTimestamp != 0L)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // The timestamp is written as a plain Int64 varint. Its unit is not fixed here and
                 // must match between writer and reader.
-                ProtoWriter.WriteInt64(tmp, dest);
+                ProtoWriter.WriteInt64(lastSpentTimestamp, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
