@@ -16,7 +16,6 @@
             // ReadFieldHeader returns 0 at the end of the message, which ends the loop.
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                global::System.Boolean claim;
                 switch (fieldNumber)
                 {
                     case 1:
@@ -40,8 +39,7 @@
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             value = tmp;
                         }
-                        claim = source.ReadBoolean();
-                        value.WasStarted = claim;
+                        value.WasStarted = source.ReadBoolean();
                         break;
                     case 3:
                         if (value == null)
@@ -50,8 +48,7 @@
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             value = tmp;
                         }
-                        claim = source.ReadBoolean();
-                        value.Result = claim;
+                        value.Result = source.ReadBoolean();
                         break;
                     case 4:
                         if (value == null)
@@ -60,9 +57,7 @@
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             value = tmp;
                         }
-                        long val2;
-                        val2 = source.ReadInt64();
-                        value.Timestamp = val2;
+                        value.Timestamp = source.ReadInt64();
                         break;
                     case 5:
                         if (value == null)
@@ -77,13 +72,13 @@
                             // Repeated entries of field 5 follow each other. TryReadFieldHeader
                             // consumes the next header only if it has this same number, so the
                             // loop reads the whole run.
-                            int read = source.FieldNumber;
+                            int field = source.FieldNumber;
                             do
                             {
                                 global::System.String newItem = source.ReadString();
                                 list.Add(newItem);
                             }
-                            while (source.TryReadFieldHeader(read));
+                            while (source.TryReadFieldHeader(field));
                         }
                         break;
                     case 6:
@@ -93,8 +88,7 @@
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             value = tmp;
                         }
-                        claim = source.ReadBoolean();
-                        value.Completed = claim;
+                        value.Completed = source.ReadBoolean();
                         break;
                     default:
                         if (value == null)
