@@ -82,13 +82,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(global::S.CampaignEventWeight value, ProtoBuf.ProtoWriter dest) {
-		bool flag = value.GetType() != typeof(global::S.CampaignEventWeight);
-		if (flag) {
+		if (value.GetType() != typeof(global::S.CampaignEventWeight)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.CampaignEventWeight), value.GetType());
 		}
 		global::S.CampaignEventType campaignEventType = value.EventType;
-		bool flag2 = campaignEventType != (global::S.CampaignEventType)0;
-		if (flag2) {
+		if (campaignEventType != global::S.CampaignEventType.EVENT_TYPE_D) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (campaignEventType) {
 			case (global::S.CampaignEventType)0:
@@ -166,8 +164,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		float weight = value.Weight;
-		bool flag3 = weight != 0f;
-		if (flag3) {
+		if (weight != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 			ProtoBuf.ProtoWriter.WriteSingle(weight, dest);
 		}
@@ -175,28 +172,23 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	}
 
 	private static global::S.CampaignEventWeight Read(global::S.CampaignEventWeight value, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			bool flag = num == 1;
-			if (flag) {
-				bool flag2 = value == null;
-				if (flag2) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (fieldNumber == 1) {
+				if (value == null) {
 					value = new global::S.CampaignEventWeight();
 					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				value.EventType = (global::S.CampaignEventType)UserProfileSerializer.Read((global::S.CampaignEventType)0, source);
+				value.EventType = UserProfileSerializer.Read(global::S.CampaignEventType.EVENT_TYPE_D, source);
 			} else {
-				bool flag3 = num == 2;
-				if (flag3) {
-					bool flag4 = value == null;
-					if (flag4) {
+				if (fieldNumber == 2) {
+					if (value == null) {
 						value = new global::S.CampaignEventWeight();
 						ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.Weight = source.ReadSingle();
 				} else {
-					bool flag5 = value == null;
-					if (flag5) {
+					if (value == null) {
 						value = new global::S.CampaignEventWeight();
 						ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
@@ -204,8 +196,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		bool flag6 = value == null;
-		if (flag6) {
+		if (value == null) {
 			value = new global::S.CampaignEventWeight();
 			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
@@ -677,9 +668,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 		if (flag6) {
 			using (List<string>.Enumerator enumerator = friends.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					string text = enumerator.Current;
+					string friend = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-					ProtoBuf.ProtoWriter.WriteString(text, dest);
+					ProtoBuf.ProtoWriter.WriteString(friend, dest);
 				}
 			}
 		}
