@@ -648,40 +648,40 @@ public sealed partial class UserProfileSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, dest);
 		}
 
-		System.Collections.Generic.List<string> dummyValue106_v0 = instance.ReceivedMessageEvents;
-		if (dummyValue106_v0 != null)
-			foreach (var dummyValue106 in (System.Collections.Generic.List<string>)dummyValue106_v0)
+		System.Collections.Generic.List<string> receivedMessageEvents = instance.ReceivedMessageEvents;
+		if (receivedMessageEvents != null)
+			foreach (var messageEvent in receivedMessageEvents)
 			{
 				ProtoWriter.WriteFieldHeader(72, WireType.String, (ProtoWriter)dest);
-				ProtoWriter.WriteString((string)dummyValue106, (ProtoWriter)dest);
+				ProtoWriter.WriteString(messageEvent, dest);
 			}
 
-		string dummyValue107_v0 = instance.PlayGamesId;
-		if (dummyValue107_v0 != null && dummyValue107_v0 != ""/*String.Empty*/)
+		string playGamesId = instance.PlayGamesId;
+		if (playGamesId != null && playGamesId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(73, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue107_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(playGamesId, dest);
 		}
 
-		string dummyValue108_v0 = instance.GameCenterId;
-		if (dummyValue108_v0 != null && dummyValue108_v0 != ""/*String.Empty*/)
+		string gameCenterId = instance.GameCenterId;
+		if (gameCenterId != null && gameCenterId != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(74, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue108_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(gameCenterId, dest);
 		}
 
-		string dummyValue109_v0 = instance.HomeCountry;
-		if (dummyValue109_v0 != null && dummyValue109_v0 != ""/*String.Empty*/)
+		string homeCountry = instance.HomeCountry;
+		if (homeCountry != null && homeCountry != ""/*String.Empty*/)
 		{
 			ProtoWriter.WriteFieldHeader(75, WireType.String, (ProtoWriter)dest);
-			ProtoWriter.WriteString((string)dummyValue109_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteString(homeCountry, dest);
 		}
 
-		bool dummyValue110_v0 = instance.NewLevelUnlocked;
-		if (dummyValue110_v0 != false/*default(Boolean)*/)
+		bool newLevelUnlocked = instance.NewLevelUnlocked;
+		if (newLevelUnlocked != false/*default(Boolean)*/)
 		{
 			ProtoWriter.WriteFieldHeader(76, WireType.Variant, (ProtoWriter)dest);
-			ProtoWriter.WriteBoolean((bool)dummyValue110_v0, (ProtoWriter)dest);
+			ProtoWriter.WriteBoolean(newLevelUnlocked, dest);
 		}
 
 		// Unknown fields captured when the profile was read are written back after all known
