@@ -8,11 +8,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandAchievementUnlocked obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandAchievementUnlocked)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandAchievementUnlocked), obj.GetType());
-		string tmp1 = obj.QuestId;
-		if (tmp1 != null && tmp1 != "")
+		string questId = obj.QuestId;
+		if (questId != null && questId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(questId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -51,31 +51,29 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandActionLearned obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandActionLearned)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandActionLearned), obj.GetType());
-		S.TutorialActionFlags tmp1 = obj.Flag;
-		if (tmp1 != default(S.TutorialActionFlags))
+		S.TutorialActionFlags flag = obj.Flag;
+		if (flag != default(S.TutorialActionFlags))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			S.TutorialActionFlags val3 = tmp1;
-			if (val3 == S.TutorialActionFlags.TowerPlace)
+			if (flag == S.TutorialActionFlags.TowerPlace)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.TutorialActionFlags.TowerUpgrade)
+			else if (flag == S.TutorialActionFlags.TowerUpgrade)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.TutorialActionFlags.WavesStart)
+			else if (flag == S.TutorialActionFlags.WavesStart)
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-			else if (val3 == S.TutorialActionFlags.FastMode)
+			else if (flag == S.TutorialActionFlags.FastMode)
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
-			else if (val3 == S.TutorialActionFlags.TowerPlaceEvent)
+			else if (flag == S.TutorialActionFlags.TowerPlaceEvent)
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
-			else if (val3 == S.TutorialActionFlags.TowerUpgradeGold)
+			else if (flag == S.TutorialActionFlags.TowerUpgradeGold)
 				ProtoBuf.ProtoWriter.WriteInt32(32, writer);
-			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, flag);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static S.CommandActionLearned Read(S.CommandActionLearned obj, ProtoBuf.ProtoReader reader)
 	{
-		S.TutorialActionFlags val4 = default;
-		S.TutorialActionFlags val5 = default;
+		S.TutorialActionFlags flag = default;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -95,20 +93,19 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				}
 				int value = reader.ReadInt32();
 				if (value == 1)
-					val4 = S.TutorialActionFlags.TowerPlace;
+					flag = S.TutorialActionFlags.TowerPlace;
 				else if (value == 2)
-					val4 = S.TutorialActionFlags.TowerUpgrade;
+					flag = S.TutorialActionFlags.TowerUpgrade;
 				else if (value == 4)
-					val4 = S.TutorialActionFlags.WavesStart;
+					flag = S.TutorialActionFlags.WavesStart;
 				else if (value == 8)
-					val4 = S.TutorialActionFlags.FastMode;
+					flag = S.TutorialActionFlags.FastMode;
 				else if (value == 16)
-					val4 = S.TutorialActionFlags.TowerPlaceEvent;
+					flag = S.TutorialActionFlags.TowerPlaceEvent;
 				else if (value == 32)
-					val4 = S.TutorialActionFlags.TowerUpgradeGold;
+					flag = S.TutorialActionFlags.TowerUpgradeGold;
 				else reader.ThrowEnumException(typeof(S.TutorialActionFlags), value);
-				val5 = val4;
-				obj.Flag = val5;
+				obj.Flag = flag;
 				break;
 			}
 		}
@@ -148,24 +145,23 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandBatch obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandBatch)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandBatch), obj.GetType());
-		List<S.Command> tmp1 = obj.commandsList;
-		if (tmp1 != null)
+		List<S.Command> commandsList = obj.commandsList;
+		if (commandsList != null)
 		{
-			var list1 = tmp1;
-			foreach (var item1 in list1)
+			foreach (var command in commandsList)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				SubItemToken token__commandsList = ProtoBuf.ProtoWriter.StartSubItem(item1, writer);
-				Write(item1, writer);
+				SubItemToken token__commandsList = ProtoBuf.ProtoWriter.StartSubItem(command, writer);
+				Write(command, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token__commandsList, writer);
 			}
 		}
-		S.SportsmanState tmp2 = obj.State;
-		if (tmp2 != null)
+		S.SportsmanState state = obj.State;
+		if (state != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			SubItemToken token__State = ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer);
-			Write(tmp2, writer);
+			SubItemToken token__State = ProtoBuf.ProtoWriter.StartSubItem(state, writer);
+			Write(state, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token__State, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -175,7 +171,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-			List<S.Command> tmp1;
+			List<S.Command> commandsList;
 			switch (fieldNumber)
 			{
 		default:
@@ -190,11 +186,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandBatch(), reader);
 				}
-				tmp1 = obj.commandsList;
+				commandsList = obj.commandsList;
 				int nextField = reader.FieldNumber;
 				do { 
 				SubItemToken token__commandsList = ProtoBuf.ProtoReader.StartSubItem(reader);
-				tmp1.Add(Read((S.Command)null, reader));
+				commandsList.Add(Read((S.Command)null, reader));
 				ProtoBuf.ProtoReader.EndSubItem(token__commandsList, reader);
 				} while (reader.TryReadFieldHeader(nextField));
 	
@@ -222,11 +218,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandBuyMoney obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandBuyMoney)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandBuyMoney), obj.GetType());
-		string tmp1 = obj.PacketId;
-		if (tmp1 != null && tmp1 != "")
+		string packetId = obj.PacketId;
+		if (packetId != null && packetId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(packetId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -265,11 +261,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandBuyProperty obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandBuyProperty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandBuyProperty), obj.GetType());
-		string tmp1 = obj.PropertyId;
-		if (tmp1 != null && tmp1 != "")
+		string propertyId = obj.PropertyId;
+		if (propertyId != null && propertyId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(propertyId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -308,43 +304,41 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandChangeCustomization obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandChangeCustomization)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandChangeCustomization), obj.GetType());
-		S.CustomizationPart tmp1 = obj.Part;
-		if (tmp1 != default(S.CustomizationPart))
+		S.CustomizationPart part = obj.Part;
+		if (part != default(S.CustomizationPart))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			S.CustomizationPart val3 = tmp1;
-			if (val3 == default(S.CustomizationPart))
+			if (part == default(S.CustomizationPart))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val3 == S.CustomizationPart.Car)
+			else if (part == S.CustomizationPart.Car)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.CustomizationPart.Trail)
+			else if (part == S.CustomizationPart.Trail)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.CustomizationPart.Tyre)
+			else if (part == S.CustomizationPart.Tyre)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			else if (val3 == S.CustomizationPart.Wheel)
+			else if (part == S.CustomizationPart.Wheel)
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-			else if (val3 == S.CustomizationPart.RoadSign)
+			else if (part == S.CustomizationPart.RoadSign)
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
-			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, part);
 		}
-		string tmp4 = obj.Id;
-		if (tmp4 != null && tmp4 != "")
+		string id = obj.Id;
+		if (id != null && id != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
+			ProtoBuf.ProtoWriter.WriteString(id, writer);
 		}
-		string tmp5 = obj.Color;
-		if (tmp5 != null && tmp5 != "")
+		string color = obj.Color;
+		if (color != null && color != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
+			ProtoBuf.ProtoWriter.WriteString(color, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static S.CommandChangeCustomization Read(S.CommandChangeCustomization obj, ProtoBuf.ProtoReader reader)
 	{
-		S.CustomizationPart val4 = default;
-		S.CustomizationPart val5 = default;
+		S.CustomizationPart part = default;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -364,20 +358,19 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				}
 				int value = reader.ReadInt32();
 				if (value == 0)
-					val4 = default;
+					part = default;
 				else if (value == 1)
-					val4 = S.CustomizationPart.Car;
+					part = S.CustomizationPart.Car;
 				else if (value == 2)
-					val4 = S.CustomizationPart.Trail;
+					part = S.CustomizationPart.Trail;
 				else if (value == 3)
-					val4 = S.CustomizationPart.Tyre;
+					part = S.CustomizationPart.Tyre;
 				else if (value == 4)
-					val4 = S.CustomizationPart.Wheel;
+					part = S.CustomizationPart.Wheel;
 				else if (value == 5)
-					val4 = S.CustomizationPart.RoadSign;
+					part = S.CustomizationPart.RoadSign;
 				else reader.ThrowEnumException(typeof(S.CustomizationPart), value);
-				val5 = val4;
-				obj.Part = val5;
+				obj.Part = part;
 				break;
 		case 2:
 				if (obj == null)
@@ -410,11 +403,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandChangeWeapon obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandChangeWeapon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandChangeWeapon), obj.GetType());
-		string tmp1 = obj.WeaponId;
-		if (tmp1 != null && tmp1 != "")
+		string weaponId = obj.WeaponId;
+		if (weaponId != null && weaponId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(weaponId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -453,11 +446,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandCheckClubFriendsCount obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandCheckClubFriendsCount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandCheckClubFriendsCount), obj.GetType());
-		int tmp1 = obj.FriendCount;
-		if (tmp1 != default(int))
+		int friendCount = obj.FriendCount;
+		if (friendCount != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(friendCount, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -604,11 +597,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandClubCompleteMission obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandClubCompleteMission)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClubCompleteMission), obj.GetType());
-		string tmp1 = obj.MissionId;
-		if (tmp1 != null && tmp1 != "")
+		string missionId = obj.MissionId;
+		if (missionId != null && missionId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(missionId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -647,17 +640,17 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandClubGiveRevenue obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandClubGiveRevenue)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClubGiveRevenue), obj.GetType());
-		string tmp1 = obj.MissionId;
-		if (tmp1 != null && tmp1 != "")
+		string missionId = obj.MissionId;
+		if (missionId != null && missionId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(missionId, writer);
 		}
-		string tmp2 = obj.RevenueId;
-		if (tmp2 != null && tmp2 != "")
+		string revenueId = obj.RevenueId;
+		if (revenueId != null && revenueId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+			ProtoBuf.ProtoWriter.WriteString(revenueId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -706,11 +699,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandClubMissionCompletedNotification obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandClubMissionCompletedNotification)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandClubMissionCompletedNotification), obj.GetType());
-		string tmp1 = obj.MissionId;
-		if (tmp1 != null && tmp1 != "")
+		string missionId = obj.MissionId;
+		if (missionId != null && missionId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(missionId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -801,7 +794,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-			List<S.SportsmanState> tmp2;
+			List<S.SportsmanState> friends;
 			switch (fieldNumber)
 			{
 		default:
@@ -826,11 +819,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new S.CommandClubStartMission(), reader);
 				}
-				tmp2 = obj.Friends ?? new System.Collections.Generic.List<S.SportsmanState>();
+				friends = obj.Friends ?? new System.Collections.Generic.List<S.SportsmanState>();
 				int nextField = reader.FieldNumber;
 				do { 
 				SubItemToken token__Friends = ProtoBuf.ProtoReader.StartSubItem(reader);
-				tmp2.Add(Read((S.SportsmanState)null, reader));
+				friends.Add(Read((S.SportsmanState)null, reader));
 				ProtoBuf.ProtoReader.EndSubItem(token__Friends, reader);
 				} while (reader.TryReadFieldHeader(nextField));
 	
@@ -873,11 +866,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandCompleteQuest obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandCompleteQuest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandCompleteQuest), obj.GetType());
-		string tmp1 = obj.QuestId;
-		if (tmp1 != null && tmp1 != "")
+		string questId = obj.QuestId;
+		if (questId != null && questId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(questId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -916,11 +909,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandCompleteQuestUseFocus obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandCompleteQuestUseFocus)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandCompleteQuestUseFocus), obj.GetType());
-		int tmp1 = obj.CounterOfUseFocus;
-		if (tmp1 != default(int))
+		int counterOfUseFocus = obj.CounterOfUseFocus;
+		if (counterOfUseFocus != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(counterOfUseFocus, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -1110,27 +1103,25 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandDebugFullEnergy obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandDebugFullEnergy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandDebugFullEnergy), obj.GetType());
-		S.EnergyType tmp1 = obj.EnergyType;
-		if (tmp1 != default(S.EnergyType))
+		S.EnergyType energyType = obj.EnergyType;
+		if (energyType != default(S.EnergyType))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			S.EnergyType val3 = tmp1;
-			if (val3 == default(S.EnergyType))
+			if (energyType == default(S.EnergyType))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val3 == S.EnergyType.TimeLimited)
+			else if (energyType == S.EnergyType.TimeLimited)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.EnergyType.GameSession)
+			else if (energyType == S.EnergyType.GameSession)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.EnergyType.Tower)
+			else if (energyType == S.EnergyType.Tower)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, energyType);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static S.CommandDebugFullEnergy Read(S.CommandDebugFullEnergy obj, ProtoBuf.ProtoReader reader)
 	{
-		S.EnergyType val4 = default;
-		S.EnergyType val5 = default;
+		S.EnergyType energyType = default;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -1150,16 +1141,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				}
 				int value = reader.ReadInt32();
 				if (value == 0)
-					val4 = default;
+					energyType = default;
 				else if (value == 1)
-					val4 = S.EnergyType.TimeLimited;
+					energyType = S.EnergyType.TimeLimited;
 				else if (value == 2)
-					val4 = S.EnergyType.GameSession;
+					energyType = S.EnergyType.GameSession;
 				else if (value == 3)
-					val4 = S.EnergyType.Tower;
+					energyType = S.EnergyType.Tower;
 				else reader.ThrowEnumException(typeof(S.EnergyType), value);
-				val5 = val4;
-				obj.EnergyType = val5;
+				obj.EnergyType = energyType;
 				break;
 			}
 		}
@@ -1172,11 +1162,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandDeleteQuest obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandDeleteQuest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandDeleteQuest), obj.GetType());
-		string tmp1 = obj.QuestId;
-		if (tmp1 != null && tmp1 != "")
+		string questId = obj.QuestId;
+		if (questId != null && questId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(questId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -1215,27 +1205,25 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandEnergyBuyFull obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandEnergyBuyFull)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandEnergyBuyFull), obj.GetType());
-		S.EnergyType tmp1 = obj.EnergyType;
-		if (tmp1 != default(S.EnergyType))
+		S.EnergyType energyType = obj.EnergyType;
+		if (energyType != default(S.EnergyType))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			S.EnergyType val3 = tmp1;
-			if (val3 == default(S.EnergyType))
+			if (energyType == default(S.EnergyType))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val3 == S.EnergyType.TimeLimited)
+			else if (energyType == S.EnergyType.TimeLimited)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val3 == S.EnergyType.GameSession)
+			else if (energyType == S.EnergyType.GameSession)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val3 == S.EnergyType.Tower)
+			else if (energyType == S.EnergyType.Tower)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, energyType);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static S.CommandEnergyBuyFull Read(S.CommandEnergyBuyFull obj, ProtoBuf.ProtoReader reader)
 	{
-		S.EnergyType val4 = default;
-		S.EnergyType val5 = default;
+		S.EnergyType energyType = default;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -1255,16 +1243,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				}
 				int value = reader.ReadInt32();
 				if (value == 0)
-					val4 = default;
+					energyType = default;
 				else if (value == 1)
-					val4 = S.EnergyType.TimeLimited;
+					energyType = S.EnergyType.TimeLimited;
 				else if (value == 2)
-					val4 = S.EnergyType.GameSession;
+					energyType = S.EnergyType.GameSession;
 				else if (value == 3)
-					val4 = S.EnergyType.Tower;
+					energyType = S.EnergyType.Tower;
 				else reader.ThrowEnumException(typeof(S.EnergyType), value);
-				val5 = val4;
-				obj.EnergyType = val5;
+				obj.EnergyType = energyType;
 				break;
 			}
 		}
@@ -1277,33 +1264,31 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandEnergySpend obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandEnergySpend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandEnergySpend), obj.GetType());
-		int tmp1 = obj.Amount;
-		if (tmp1 != default(int))
+		int amount = obj.Amount;
+		if (amount != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
 		}
-		S.EnergyType tmp2 = obj.EnergyType;
-		if (tmp2 != default(S.EnergyType))
+		S.EnergyType energyType = obj.EnergyType;
+		if (energyType != default(S.EnergyType))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			S.EnergyType val4 = tmp2;
-			if (val4 == default(S.EnergyType))
+			if (energyType == default(S.EnergyType))
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if (val4 == S.EnergyType.TimeLimited)
+			else if (energyType == S.EnergyType.TimeLimited)
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if (val4 == S.EnergyType.GameSession)
+			else if (energyType == S.EnergyType.GameSession)
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if (val4 == S.EnergyType.Tower)
+			else if (energyType == S.EnergyType.Tower)
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val4);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, energyType);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static S.CommandEnergySpend Read(S.CommandEnergySpend obj, ProtoBuf.ProtoReader reader)
 	{
-		S.EnergyType val4 = default;
-		S.EnergyType val5 = default;
+		S.EnergyType energyType = default;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -1333,16 +1318,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				}
 				int value = reader.ReadInt32();
 				if (value == 0)
-					val4 = default;
+					energyType = default;
 				else if (value == 1)
-					val4 = S.EnergyType.TimeLimited;
+					energyType = S.EnergyType.TimeLimited;
 				else if (value == 2)
-					val4 = S.EnergyType.GameSession;
+					energyType = S.EnergyType.GameSession;
 				else if (value == 3)
-					val4 = S.EnergyType.Tower;
+					energyType = S.EnergyType.Tower;
 				else reader.ThrowEnumException(typeof(S.EnergyType), value);
-				val5 = val4;
-				obj.EnergyType = val5;
+				obj.EnergyType = energyType;
 				break;
 			}
 		}
@@ -1382,11 +1366,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(S.CommandFacebookLogin obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(S.CommandFacebookLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandFacebookLogin), obj.GetType());
-		string tmp1 = obj.FacebookId;
-		if (tmp1 != null && tmp1 != "")
+		string facebookId = obj.FacebookId;
+		if (facebookId != null && facebookId != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteString(facebookId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
