@@ -94,13 +94,13 @@ break; }
         if(obj.GetType() != typeof(S.CommandGetEnergy)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandGetEnergy), obj.GetType());
         }
-        var val1 = obj.EnergyType;
+        var energyType = obj.EnergyType;
         // Default values are omitted from the wire. A reader that sees no field 1 leaves
         // EnergyType at whatever the object already held, so a default is not pushed over a
         // non-default value when merging into an existing obj.
-        if(val1 != default(S.EnergyType)) {
+        if(energyType != default(S.EnergyType)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            switch(val1) {
+            switch(energyType) {
                 case S.EnergyType.Empty: {
                     // This line runs only if Empty differs from default(S.EnergyType), since
                     // the outer check skips the default. If Empty is the default, it is never
@@ -120,24 +120,24 @@ break; }
                     // Any enum value outside the four mapped members aborts the write. Adding a
                     // member to S.EnergyType without a case here makes serialization throw for
                     // that value.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, energyType);
 break; }
             }
         }
-        var val2 = obj.Amount;
+        var amount = obj.Amount;
         // Zero is the default and is not written. A reader merging into an existing object keeps
         // its previous Amount when this field is absent. For example, an Amount of 0 sent to an
         // object holding 5 leaves 5.
-        if(val2 != (int)0) {
+        if(amount != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(amount, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
     private static S.CommandGetEnergy Read(S.CommandGetEnergy obj, ProtoBuf.ProtoReader source) {
-        // val1 starts at the default and is reassigned only when field 1 appears. It is copied
+        // energyType starts at the default and is reassigned only when field 1 appears. It is copied
         // into obj per occurrence, so a repeated field 1 makes the last value win.
-        S.EnergyType val1 = default(S.EnergyType);
+        S.EnergyType energyType = default(S.EnergyType);
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader())> 0) {
             switch(fieldNumber) {
@@ -155,31 +155,31 @@ break; }
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    int i32 = source.ReadInt32();
-                    switch(i32) {
+                    int value = source.ReadInt32();
+                    switch(value) {
                         case (int)0: {
                             // Wire value 0 maps to default(S.EnergyType). Write treats Empty
                             // as wire 0 and skips it as the default, so this only round-trips if
                             // Empty is the enum's default.
-                            val1 = default(S.EnergyType);
+                            energyType = default(S.EnergyType);
 break; }
                         case (int)1: {
-                            val1 = S.EnergyType.TimeLimited;
+                            energyType = S.EnergyType.TimeLimited;
 break; }
                         case (int)2: {
-                            val1 = S.EnergyType.GameSession;
+                            energyType = S.EnergyType.GameSession;
 break; }
                         case (int)3: {
-                            val1 = S.EnergyType.Tower;
+                            energyType = S.EnergyType.Tower;
 break; }
                         default: {
                             // Wire numbers other than 0 to 3 throw instead of being kept as
                             // extension data, so a peer sending a newer enum value fails the whole
                             // read.
-                            source.ThrowEnumException(typeof(S.EnergyType), i32);
+                            source.ThrowEnumException(typeof(S.EnergyType), value);
 break; }
                     }
-                    obj.EnergyType = val1;
+                    obj.EnergyType = energyType;
 break; }
                 case 2 : {
                     if(obj == null) {
@@ -189,8 +189,8 @@ break; }
                     }
                     // Negative values are legal. WriteInt32 encodes a negative int as a 10-byte
                     // varint, so a value like -1 costs 11 bytes including the header.
-                    int val2 = source.ReadInt32();
-                    obj.Amount = val2;
+                    int amount = source.ReadInt32();
+                    obj.Amount = amount;
 break; }
             }
         }
@@ -256,12 +256,12 @@ break; }
                 ProtoBuf.ProtoWriter.WriteString(s, dest);
             }
         }
-        var val2 = obj.Increment;
+        var increment = obj.Increment;
         // A zero Increment is omitted, so on the reader side it is indistinguishable from an
         // absent field.
-        if(val2 != (int)0) {
+        if(increment != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(increment, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -293,8 +293,8 @@ break; }
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    int val2 = source.ReadInt32();
-                    obj.Increment = val2;
+                    int increment = source.ReadInt32();
+                    obj.Increment = increment;
 break; }
             }
         }
@@ -727,10 +727,10 @@ break; }
         if(obj.GetType() != typeof(S.CommandMkTowerNotification)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CommandMkTowerNotification), obj.GetType());
         }
-        var val1 = obj.TowerMessage;
-        if(val1 != default(S.TowerMessage)) {
+        var towerMessage = obj.TowerMessage;
+        if(towerMessage != default(S.TowerMessage)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            switch(val1) {
+            switch(towerMessage) {
                 case S.TowerMessage.None: {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break; }
@@ -740,7 +740,7 @@ break; }
                 default: {
                     // S.TowerMessage values other than None and New_Rarity_tower make the
                     // write throw. A new enum member needs a case here and in Read.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, towerMessage);
 break; }
             }
         }
@@ -837,11 +837,11 @@ break; }
                 ProtoBuf.ProtoWriter.WriteString(s, dest);
             }
         }
-        string val3 = obj.actionName;
-        if(val3 != null) {
-            if((val3 != "")) {
+        string actionName = obj.actionName;
+        if(actionName != null) {
+            if((actionName != "")) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val3, dest);
+                ProtoBuf.ProtoWriter.WriteString(actionName, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
