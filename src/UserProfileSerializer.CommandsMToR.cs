@@ -670,9 +670,9 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:ActionType
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
-                    int num2 = reader.ReadInt32();
+                    int value = reader.ReadInt32();
                     BattleActionType battleActionType = default(BattleActionType);
-                    switch (num2)
+                    switch (value)
                     {
                         case 0: battleActionType = BattleActionType.BAT_TACK;break;
                         case 1: battleActionType = BattleActionType.BAT_SKILL;break;
@@ -704,22 +704,21 @@ public sealed partial class UserProfileSerializer : TypeModel
                         case 29: battleActionType = BattleActionType.BAT_SUP_JUMP_UP;break;
                         case 30: battleActionType = BattleActionType.BAT_SUP_REPLACE;break;
                         case 31: battleActionType = BattleActionType.BAT_SUP_CHARGED_UP;break;
-                        default:reader.ThrowEnumException(typeof(BattleActionType), num2);break;
+                        default:reader.ThrowEnumException(typeof(BattleActionType), value);break;
                     }
                     obj.ActionType = battleActionType;
                 continue;
                 case 2: // (Tag:2) Property:LevelId
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
-                    string str = reader.ReadString();
-                    if (str != null)
+                    string levelId = reader.ReadString();
+                    if (levelId != null)
                     {
-                        obj.LevelId = str;
+                        obj.LevelId = levelId;
                     };
                 continue;
                 case 3: // (Tag:3) Property:IsFirst
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
-                    bool flag = reader.ReadBoolean();
-                    obj.IsFirst = flag;
+                    obj.IsFirst = reader.ReadBoolean();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandQuestRegisterBattleAction(), reader);
@@ -731,9 +730,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRefreshCampaignEvents obj, ProtoWriter writer)
-    // object
     {
-        // CommandRefreshCampaignEvents[CommandRefreshCampaignEvents]
         if (obj.GetType() != typeof(CommandRefreshCampaignEvents)) ThrowUnexpectedSubtype(typeof(CommandRefreshCampaignEvents), obj.GetType());
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -753,21 +750,19 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRegisterBlock obj, ProtoWriter writer)
-    // object
     {
-        // CommandRegisterBlock[CommandRegisterBlock]
         if (obj.GetType() != typeof(CommandRegisterBlock)) ThrowUnexpectedSubtype(typeof(CommandRegisterBlock), obj.GetType());
-        string v = obj.LevelId;
-        if(((v != null) && (v != "")))
+        string levelId = obj.LevelId;
+        if(((levelId != null) && (levelId != "")))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(v, writer);
+            ProtoWriter.WriteString(levelId, writer);
         };
-        int v0 = obj.CountOfBlocks;
-        if(v0 != 0)
+        int countOfBlocks = obj.CountOfBlocks;
+        if(countOfBlocks != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(v0, writer);
+            ProtoWriter.WriteInt32(countOfBlocks, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -779,16 +774,15 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:LevelId
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
-                    string str = reader.ReadString();
-                    if (str != null)
+                    string levelId = reader.ReadString();
+                    if (levelId != null)
                     {
-                        obj.LevelId = str;
+                        obj.LevelId = levelId;
                     };
                 continue;
                 case 2: // (Tag:2) Property:CountOfBlocks
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
-                    int num2 = reader.ReadInt32();
-                    obj.CountOfBlocks = num2;
+                    obj.CountOfBlocks = reader.ReadInt32();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterBlock(), reader);
@@ -800,9 +794,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRegisterQuestNonStopAttack obj, ProtoWriter writer)
-    // object
     {
-        // CommandRegisterQuestNonStopAttack[CommandRegisterQuestNonStopAttack]
         if (obj.GetType() != typeof(CommandRegisterQuestNonStopAttack)) ThrowUnexpectedSubtype(typeof(CommandRegisterQuestNonStopAttack), obj.GetType());
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -822,15 +814,13 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRegisterSuperFastAttack obj, ProtoWriter writer)
-    // object
     {
-        // CommandRegisterSuperFastAttack[CommandRegisterSuperFastAttack]
         if (obj.GetType() != typeof(CommandRegisterSuperFastAttack)) ThrowUnexpectedSubtype(typeof(CommandRegisterSuperFastAttack), obj.GetType());
-        int v = obj.Counter;
-        if(v != 0)
+        int counter = obj.Counter;
+        if(counter != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(v, writer);
+            ProtoWriter.WriteInt32(counter, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -842,8 +832,7 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:Counter
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterSuperFastAttack(), reader);
-                    int num2 = reader.ReadInt32();
-                    obj.Counter = num2;
+                    obj.Counter = reader.ReadInt32();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegisterSuperFastAttack(), reader);
@@ -855,27 +844,25 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRegistration obj, ProtoWriter writer)
-    // object
     {
-        // CommandRegistration[CommandRegistration]
         if (obj.GetType() != typeof(CommandRegistration)) ThrowUnexpectedSubtype(typeof(CommandRegistration), obj.GetType());
-        string v = obj.Name;
-        if(((v != null) && (v != "")))
+        string name = obj.Name;
+        if(((name != null) && (name != "")))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(v, writer);
+            ProtoWriter.WriteString(name, writer);
         };
-        string v0 = obj.Country;
-        if(((v0 != null) && (v0 != "")))
+        string country = obj.Country;
+        if(((country != null) && (country != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(v0, writer);
+            ProtoWriter.WriteString(country, writer);
         };
-        bool v1 = obj.SetHomeCountry;
-        if(v1 != false)
+        bool setHomeCountry = obj.SetHomeCountry;
+        if(setHomeCountry != false)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(v1, writer);
+            ProtoWriter.WriteBoolean(setHomeCountry, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -887,24 +874,23 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:Name
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
-                    string str = reader.ReadString();
-                    if (str != null)
+                    string name = reader.ReadString();
+                    if (name != null)
                     {
-                        obj.Name = str;
+                        obj.Name = name;
                     };
                 continue;
                 case 2: // (Tag:2) Property:Country
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
-                    string str2 = reader.ReadString();
-                    if (str2 != null)
+                    string country = reader.ReadString();
+                    if (country != null)
                     {
-                        obj.Country = str2;
+                        obj.Country = country;
                     };
                 continue;
                 case 3: // (Tag:3) Property:SetHomeCountry
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
-                    bool flag = reader.ReadBoolean();
-                    obj.SetHomeCountry = flag;
+                    obj.SetHomeCountry = reader.ReadBoolean();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRegistration(), reader);
@@ -916,15 +902,13 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRemoveNotificationToIndex obj, ProtoWriter writer)
-    // object
     {
-        // CommandRemoveNotificationToIndex[CommandRemoveNotificationToIndex]
         if (obj.GetType() != typeof(CommandRemoveNotificationToIndex)) ThrowUnexpectedSubtype(typeof(CommandRemoveNotificationToIndex), obj.GetType());
-        int v = obj.index;
-        if(v != 0)
+        int index = obj.index;
+        if(index != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(v, writer);
+            ProtoWriter.WriteInt32(index, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -936,8 +920,7 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:index
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRemoveNotificationToIndex(), reader);
-                    int num2 = reader.ReadInt32();
-                    obj.index = num2;
+                    obj.index = reader.ReadInt32();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandRemoveNotificationToIndex(), reader);
@@ -949,15 +932,13 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandReplacePveEvent obj, ProtoWriter writer)
-    // object
     {
-        // CommandReplacePveEvent[CommandReplacePveEvent]
         if (obj.GetType() != typeof(CommandReplacePveEvent)) ThrowUnexpectedSubtype(typeof(CommandReplacePveEvent), obj.GetType());
-        string v = obj.CurrentLevel;
-        if(((v != null) && (v != "")))
+        string currentLevel = obj.CurrentLevel;
+        if(((currentLevel != null) && (currentLevel != "")))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(v, writer);
+            ProtoWriter.WriteString(currentLevel, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -969,10 +950,10 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:CurrentLevel
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandReplacePveEvent(), reader);
-                    string str = reader.ReadString();
-                    if (str != null)
+                    string currentLevel = reader.ReadString();
+                    if (currentLevel != null)
                     {
-                        obj.CurrentLevel = str;
+                        obj.CurrentLevel = currentLevel;
                     };
                 continue;
                 default: // (Tag:?)
@@ -985,9 +966,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandRerollQuests obj, ProtoWriter writer)
-    // object
     {
-        // CommandRerollQuests[CommandRerollQuests]
         if (obj.GetType() != typeof(CommandRerollQuests)) ThrowUnexpectedSubtype(typeof(CommandRerollQuests), obj.GetType());
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -1007,30 +986,27 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandResetCampaignStep obj, ProtoWriter writer)
-    // object
     {
-        // CommandResetCampaignStep[CommandResetCampaignStep]
         if (obj.GetType() != typeof(CommandResetCampaignStep)) ThrowUnexpectedSubtype(typeof(CommandResetCampaignStep), obj.GetType());
-        CampaignTier _local = obj.Tier;
-        if(_local != default(CampaignTier))
+        CampaignTier tier = obj.Tier;
+        if(tier != default(CampaignTier))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            CampaignTier val = _local;
 
-             if((val >= (CampaignTier)0) && (val <= (CampaignTier)30))
+             if((tier >= (CampaignTier)0) && (tier <= (CampaignTier)30))
             {
-                ProtoWriter.WriteInt32((int)val, writer);
+                ProtoWriter.WriteInt32((int)tier, writer);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(writer, val);
+                ProtoWriter.ThrowEnumException(writer, tier);
             }
         };
-        int v = obj.Step;
-        if(v != 0)
+        int step = obj.Step;
+        if(step != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(v, writer);
+            ProtoWriter.WriteInt32(step, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -1042,22 +1018,21 @@ public sealed partial class UserProfileSerializer : TypeModel
              switch (num) {
                 case 1: // (Tag:1) Property:Tier
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
-                    int num2 = reader.ReadInt32();
+                    int value = reader.ReadInt32();
                     CampaignTier campaignTier = default(CampaignTier);
-                    if((num2 >= 0) && (num2 <= 30))
+                    if((value >= 0) && (value <= 30))
                     {
-                        campaignTier = (CampaignTier)num2;
+                        campaignTier = (CampaignTier)value;
                     }
                     else
                     {
-                        reader.ThrowEnumException(typeof(CampaignTier), num2);
+                        reader.ThrowEnumException(typeof(CampaignTier), value);
                     }
                     obj.Tier = campaignTier;
                 continue;
                 case 2: // (Tag:2) Property:Step
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
-                    int num3 = reader.ReadInt32();
-                    obj.Step = num3;
+                    obj.Step = reader.ReadInt32();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandResetCampaignStep(), reader);
@@ -1069,9 +1044,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         return obj;
     }
     private static void Write(CommandResetEnergySpentTimestamp obj, ProtoWriter writer)
-    // object
     {
-        // CommandResetEnergySpentTimestamp[CommandResetEnergySpentTimestamp]
         if (obj.GetType() != typeof(CommandResetEnergySpentTimestamp)) ThrowUnexpectedSubtype(typeof(CommandResetEnergySpentTimestamp), obj.GetType());
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
