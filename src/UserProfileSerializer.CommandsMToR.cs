@@ -142,8 +142,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandOverrideUserId(), reader);
                     // An explicit 0 on the wire is still assigned here, even though this
                     // serializer never emits one.
-                    int num2 = reader.ReadInt32();
-                    obj.NewId = num2;
+                    obj.NewId = reader.ReadInt32();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandOverrideUserId(), reader);
@@ -403,9 +402,9 @@ public sealed partial class UserProfileSerializer : TypeModel
                     // The number read is checked against the known set. Anything other than 0 to 3
                     // throws, so a newer sender's extra result value fails the whole read rather
                     // than being kept as an extension.
-                    int num2 = reader.ReadInt32();
+                    int value = reader.ReadInt32();
                     EloRatingGameResult eloRatingGameResult = default(EloRatingGameResult);
-                    switch (num2)
+                    switch (value)
                     {
                         // An explicit 0 becomes Victory and is assigned, replacing any result
                         // already on a merged object.
@@ -413,7 +412,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                         case 1: eloRatingGameResult = EloRatingGameResult.Defeat;break;
                         case 2: eloRatingGameResult = EloRatingGameResult.Draw;break;
                         case 3: eloRatingGameResult = EloRatingGameResult.Undefined;break;
-                        default:reader.ThrowEnumException(typeof(EloRatingGameResult), num2);break;
+                        default:reader.ThrowEnumException(typeof(EloRatingGameResult), value);break;
                     }
                     // This assignment follows the switch, so it runs only when the number was one
                     // of the mapped ones.
@@ -421,42 +420,36 @@ public sealed partial class UserProfileSerializer : TypeModel
                 continue;
                 case 2: // (Tag:2) Property:PlayerHits
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
-                    int num3 = reader.ReadInt32();
-                    obj.PlayerHits = num3;
+                    obj.PlayerHits = reader.ReadInt32();
                 continue;
                 case 3: // (Tag:3) Property:OpponentPoints
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
-                    int num4 = reader.ReadInt32();
-                    obj.OpponentPoints = num4;
+                    obj.OpponentPoints = reader.ReadInt32();
                 continue;
                 case 4: // (Tag:4) Property:OpponentHits
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
-                    int num5 = reader.ReadInt32();
-                    obj.OpponentHits = num5;
+                    obj.OpponentHits = reader.ReadInt32();
                 continue;
                 case 5: // (Tag:5) Property:CurrentLevel
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
-                    string str = reader.ReadString();
-                    if (str != null)
+                    string currentLevel = reader.ReadString();
+                    if (currentLevel != null)
                     {
-                        obj.CurrentLevel = str;
+                        obj.CurrentLevel = currentLevel;
                     };
                 continue;
                 case 6: // (Tag:6) Property:DefendActionUsed
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
                     // Any nonzero varint reads as true.
-                    bool flag = reader.ReadBoolean();
-                    obj.DefendActionUsed = flag;
+                    obj.DefendActionUsed = reader.ReadBoolean();
                 continue;
                 case 7: // (Tag:7) Property:Blocks
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
-                    int num6 = reader.ReadInt32();
-                    obj.Blocks = num6;
+                    obj.Blocks = reader.ReadInt32();
                 continue;
                 case 8: // (Tag:8) Property:PlayerPoints
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
-                    int num7 = reader.ReadInt32();
-                    obj.PlayerPoints = num7;
+                    obj.PlayerPoints = reader.ReadInt32();
                 continue;
                 default: // (Tag:?)
                     if (obj == null) ProtoReader.NoteObject(obj = new CommandPvpProcessResults(), reader);
@@ -511,132 +504,131 @@ public sealed partial class UserProfileSerializer : TypeModel
         // The wire numbers for this enum are not contiguous. 15 and 16 are never emitted, and
         // BAT_ACCURACY_DOWN follows BAT_ACCURACY_UP as 17. Adding a member means picking a number not already
         // taken here and adding the same number wherever this enum is read.
-        BattleActionType _local = obj.ActionType;
-        if(_local != BattleActionType.BAT_TACK)
+        BattleActionType actionType = obj.ActionType;
+        if(actionType != BattleActionType.BAT_TACK)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            BattleActionType val = _local;
 
-             if(val == BattleActionType.BAT_TACK)
+             if(actionType == BattleActionType.BAT_TACK)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else  if(val == BattleActionType.BAT_SKILL)
+            else  if(actionType == BattleActionType.BAT_SKILL)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else  if(val == BattleActionType.BAT_ROAR)
+            else  if(actionType == BattleActionType.BAT_ROAR)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else  if(val == BattleActionType.BAT_GROWL)
+            else  if(actionType == BattleActionType.BAT_GROWL)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else  if(val == BattleActionType.BAT_GUARD)
+            else  if(actionType == BattleActionType.BAT_GUARD)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else  if(val == BattleActionType.BAT_JUMP)
+            else  if(actionType == BattleActionType.BAT_JUMP)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else  if(val == BattleActionType.BAT_ACCELERATE)
+            else  if(actionType == BattleActionType.BAT_ACCELERATE)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
-            else  if(val == BattleActionType.BAT_BRAKE)
+            else  if(actionType == BattleActionType.BAT_BRAKE)
             {
                 ProtoWriter.WriteInt32(7, writer);
             }
-            else  if(val == BattleActionType.BAT_RANGE_UP)
+            else  if(actionType == BattleActionType.BAT_RANGE_UP)
             {
                 ProtoWriter.WriteInt32(8, writer);
             }
-            else  if(val == BattleActionType.BAT_RANGE_DOWN)
+            else  if(actionType == BattleActionType.BAT_RANGE_DOWN)
             {
                 ProtoWriter.WriteInt32(9, writer);
             }
-            else  if(val == BattleActionType.BAT_NEUTRALIZE)
+            else  if(actionType == BattleActionType.BAT_NEUTRALIZE)
             {
                 ProtoWriter.WriteInt32(10, writer);
             }
-            else  if(val == BattleActionType.BAT_WITHDRAW)
+            else  if(actionType == BattleActionType.BAT_WITHDRAW)
             {
                 ProtoWriter.WriteInt32(11, writer);
             }
-            else  if(val == BattleActionType.BAT_POWER_UP)
+            else  if(actionType == BattleActionType.BAT_POWER_UP)
             {
                 ProtoWriter.WriteInt32(12, writer);
             }
-            else  if(val == BattleActionType.BAT_POWER_DOWN)
+            else  if(actionType == BattleActionType.BAT_POWER_DOWN)
             {
                 ProtoWriter.WriteInt32(13, writer);
             }
-            else  if(val == BattleActionType.BAT_ACCURACY_UP)
+            else  if(actionType == BattleActionType.BAT_ACCURACY_UP)
             {
                 ProtoWriter.WriteInt32(14, writer);
             }
-            else  if(val == BattleActionType.BAT_ACCURACY_DOWN)
+            else  if(actionType == BattleActionType.BAT_ACCURACY_DOWN)
             {
                 // BAT_ACCURACY_DOWN is 17, not 15. The numbers from here on sit two above their position in
                 // this chain. For example, BAT_SUP_CHARGED_UP, the 30th non-BAT_TACK member, is written
                 // as 31.
                 ProtoWriter.WriteInt32(17, writer);
             }
-            else  if(val == BattleActionType.BAT_VISIBLE_UP)
+            else  if(actionType == BattleActionType.BAT_VISIBLE_UP)
             {
                 ProtoWriter.WriteInt32(18, writer);
             }
-            else  if(val == BattleActionType.BAT_VISIBLE_DOWN)
+            else  if(actionType == BattleActionType.BAT_VISIBLE_DOWN)
             {
                 ProtoWriter.WriteInt32(19, writer);
             }
-            else  if(val == BattleActionType.BAT_SPECIAL)
+            else  if(actionType == BattleActionType.BAT_SPECIAL)
             {
                 ProtoWriter.WriteInt32(20, writer);
             }
-            else  if(val == BattleActionType.BAT_EXPLOSION)
+            else  if(actionType == BattleActionType.BAT_EXPLOSION)
             {
                 ProtoWriter.WriteInt32(21, writer);
             }
-            else  if(val == BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED)
+            else  if(actionType == BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED)
             {
                 ProtoWriter.WriteInt32(22, writer);
             }
-            else  if(val == BattleActionType.BAT_SKILLTP_UP)
+            else  if(actionType == BattleActionType.BAT_SKILLTP_UP)
             {
                 ProtoWriter.WriteInt32(23, writer);
             }
-            else  if(val == BattleActionType.BAT_CRITICAL_UP)
+            else  if(actionType == BattleActionType.BAT_CRITICAL_UP)
             {
                 ProtoWriter.WriteInt32(24, writer);
             }
-            else  if(val == BattleActionType.BAT_SAFE_UP)
+            else  if(actionType == BattleActionType.BAT_SAFE_UP)
             {
                 ProtoWriter.WriteInt32(25, writer);
             }
-            else  if(val == BattleActionType.BAT_JUMP_UP)
+            else  if(actionType == BattleActionType.BAT_JUMP_UP)
             {
                 ProtoWriter.WriteInt32(26, writer);
             }
-            else  if(val == BattleActionType.BAT_SUP_EX_COST_DOWN)
+            else  if(actionType == BattleActionType.BAT_SUP_EX_COST_DOWN)
             {
                 ProtoWriter.WriteInt32(27, writer);
             }
-            else  if(val == BattleActionType.BAT_SUP_EX_DISABLED)
+            else  if(actionType == BattleActionType.BAT_SUP_EX_DISABLED)
             {
                 ProtoWriter.WriteInt32(28, writer);
             }
-            else  if(val == BattleActionType.BAT_SUP_JUMP_UP)
+            else  if(actionType == BattleActionType.BAT_SUP_JUMP_UP)
             {
                 ProtoWriter.WriteInt32(29, writer);
             }
-            else  if(val == BattleActionType.BAT_SUP_REPLACE)
+            else  if(actionType == BattleActionType.BAT_SUP_REPLACE)
             {
                 ProtoWriter.WriteInt32(30, writer);
             }
-            else  if(val == BattleActionType.BAT_SUP_CHARGED_UP)
+            else  if(actionType == BattleActionType.BAT_SUP_CHARGED_UP)
             {
                 ProtoWriter.WriteInt32(31, writer);
             }
@@ -644,21 +636,21 @@ public sealed partial class UserProfileSerializer : TypeModel
             {
                 // Unmapped values throw before LevelId and IsFirst are written. Whatever the
                 // writer has already taken for this message is left partial.
-                ProtoWriter.ThrowEnumException(writer, val);
+                ProtoWriter.ThrowEnumException(writer, actionType);
             }
         };
-        string v = obj.LevelId;
-        if(((v != null) && (v != "")))
+        string levelId = obj.LevelId;
+        if(((levelId != null) && (levelId != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(v, writer);
+            ProtoWriter.WriteString(levelId, writer);
         };
-        bool v0 = obj.IsFirst;
+        bool isFirst = obj.IsFirst;
         // Only true is written. A false IsFirst produces no tag 3.
-        if(v0 != false)
+        if(isFirst != false)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(v0, writer);
+            ProtoWriter.WriteBoolean(isFirst, writer);
         };
         // (0:extensible)
         ProtoWriter.AppendExtensionData(obj, writer);
