@@ -59,9 +59,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         if (actionType != S.BattleActionType.BAT_TACK)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            S.BattleActionType num;
-            num = actionType;
-            switch (num)
+            switch (actionType)
             {
                 case S.BattleActionType.BAT_TACK:
                 case S.BattleActionType.BAT_SKILL:
@@ -97,13 +95,13 @@ public sealed partial class UserProfileSerializer : TypeModel
                     // members one by one. The two stay in step only while each member's value
                     // equals the number Read gives it, for example
                     // BAT_ACCURACY_DOWN must stay 17.
-                    ProtoWriter.WriteInt32((int)num, b);
+                    ProtoWriter.WriteInt32((int)actionType, b);
                     break;
                 default:
                     // The header for field 1 is already in the stream when this throws. The output
                     // then ends inside a half-written field and has to be thrown away rather than
                     // sent.
-                    ProtoWriter.ThrowEnumException(b, num);
+                    ProtoWriter.ThrowEnumException(b, actionType);
                     break;
             }
         }
@@ -660,15 +658,13 @@ public sealed partial class UserProfileSerializer : TypeModel
         if (gender != S.PlayerChar.Warrior)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            S.PlayerChar num;
-            num = gender;
-            if (num != S.PlayerChar.Warrior)
+            if (gender != S.PlayerChar.Warrior)
             {
-                if (num != S.PlayerChar.Gunner)
+                if (gender != S.PlayerChar.Gunner)
                 {
-                    if (num != S.PlayerChar.Mercenary)
+                    if (gender != S.PlayerChar.Mercenary)
                     {
-                        ProtoWriter.ThrowEnumException(b, num);
+                        ProtoWriter.ThrowEnumException(b, gender);
                     }
                     else
                     {
