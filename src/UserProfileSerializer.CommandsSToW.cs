@@ -232,7 +232,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		S.EloRatingGameResult result = obj.Result;
 		// Zero is the default and is omitted. The reader then keeps whatever Result the target
 		// object already has.
-		if (result != 0) {
+		if (result != S.EloRatingGameResult.Victory) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			int value = (int)result;
 			// Only 0 through 3 are accepted. Any other cast value throws rather than writing a
