@@ -244,9 +244,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     // Unknown or unmapped field numbers, including the gaps in the numbering here,
                     // are stored as extension data on the command instead of being skipped. This
-                    // lets them be written back out unchanged. The cast requires the command type
+                    // lets them be written back out unchanged. This requires the command type
                     // to implement IExtensible.
-                    reader.AppendExtensionData((IExtensible)command);
+                    reader.AppendExtensionData(command);
                     break;
             }
         }
