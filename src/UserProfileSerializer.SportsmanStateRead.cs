@@ -21,8 +21,8 @@ public sealed partial class UserProfileSerializer : TypeModel
             // These hold the last decoded enum value for fields 2 and 39. They are declared
             // outside the field loop, so a value set while reading one field is still present when
             // the next field is read in the same call.
-            PlayerChar playerChar1 = default(PlayerChar);
-            CampaignEventType campaignEventType1 = default(CampaignEventType);
+            PlayerChar character = default(PlayerChar);
+            CampaignEventType eventType = default(CampaignEventType);
             // ReadFieldHeader returns zero when the current message or sub-item ends. Any positive
             // value is the number of the next field to handle.
             for (int fieldNumber;(fieldNumber = source.ReadFieldHeader()) > 0;)
@@ -42,10 +42,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                         }
                         // Items are appended to the existing list, so repeated occurrences of
                         // field 1 accumulate rather than replace earlier ones.
-                        List<BattleActionState> list1 = obj.OpenedActions ?? new List<BattleActionState>();
+                        List<BattleActionState> openedActions = obj.OpenedActions ?? new List<BattleActionState>();
                         // The field number is captured so the loop below can keep reading
                         // consecutive entries of the same repeated field.
-                        int num1 = source.FieldNumber;
+                        int openedActionsField = source.FieldNumber;
                         do
                         {
                             // Each entry is a length-delimited sub-message. StartSubItem and
@@ -54,9 +54,9 @@ public sealed partial class UserProfileSerializer : TypeModel
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                             BattleActionState battleActionState = UserProfileSerializer.Read(default(BattleActionState), source);
                             ProtoReader.EndSubItem(subItemToken, source);
-                            list1.Add(battleActionState);
+                            openedActions.Add(battleActionState);
                         }
-                        while (source.TryReadFieldHeader(num1));
+                        while (source.TryReadFieldHeader(openedActionsField));
                         continue;
 
                     case 2:
@@ -72,21 +72,21 @@ public sealed partial class UserProfileSerializer : TypeModel
                         switch (playerCharValue)
                         {
                             case 0:
-                                playerChar1 = PlayerChar.Warrior;
+                                character = PlayerChar.Warrior;
                                 break;
                             case 1:
-                                playerChar1 = PlayerChar.Gunner;
+                                character = PlayerChar.Gunner;
                                 break;
                             case 2:
-                                playerChar1 = PlayerChar.Mercenary;
+                                character = PlayerChar.Mercenary;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(PlayerChar), playerCharValue);
                                 break;
                         }
                         // The decoded value is assigned after the switch, so the mapping above
-                        // must set playerChar1 on every path that reaches this line.
-                        obj.Character = playerChar1;
+                        // must set character on every path that reaches this line.
+                        obj.Character = character;
                         continue;
 
                     case 3:
@@ -98,16 +98,16 @@ public sealed partial class UserProfileSerializer : TypeModel
                         }
                         // Like field 1, campaign levels are appended onto any list already present
                         // on obj.
-                        List<CampaignLevelState> list2 = obj.Levels ?? new List<CampaignLevelState>();
-                        int num2 = source.FieldNumber;
+                        List<CampaignLevelState> levels = obj.Levels ?? new List<CampaignLevelState>();
+                        int levelsField = source.FieldNumber;
                         do
                         {
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                             CampaignLevelState campaignLevelState = UserProfileSerializer.Read(default(CampaignLevelState), source);
                             ProtoReader.EndSubItem(subItemToken, source);
-                            list2.Add(campaignLevelState);
+                            levels.Add(campaignLevelState);
                         }
-                        while (source.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(levelsField));
                         continue;
 
                     case 4:
@@ -119,15 +119,15 @@ public sealed partial class UserProfileSerializer : TypeModel
                         }
                         // A single nested message. The existing Energy value is passed in so its
                         // contents are merged rather than rebuilt.
-                        SubItemToken subItemToken1 = ProtoReader.StartSubItem(source);
-                        EnergyState energyState1 = UserProfileSerializer.Read(obj.Energy, source);
-                        ProtoReader.EndSubItem(subItemToken1, source);
+                        SubItemToken energyToken = ProtoReader.StartSubItem(source);
+                        EnergyState energy = UserProfileSerializer.Read(obj.Energy, source);
+                        ProtoReader.EndSubItem(energyToken, source);
                         // Energy is replaced only when the nested read returns an instance. The
                         // cast to object makes this a plain reference test, which bypasses any
                         // overloaded equality on the type.
-                        if ((object)energyState1 != null)
+                        if ((object)energy != null)
                         {
-                            obj.Energy = energyState1;
+                            obj.Energy = energy;
                             continue;
                         }
                         continue;
@@ -151,11 +151,11 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
+                        SubItemToken tournamentDataToken = ProtoReader.StartSubItem(source);
                         // The existing tournament data is passed in so that data arriving in
                         // several pieces merges into one object.
                         PvpTournamentData pvpTournamentData = UserProfileSerializer.Read(obj.TournamentData, source);
-                        ProtoReader.EndSubItem(subItemToken2, source);
+                        ProtoReader.EndSubItem(tournamentDataToken, source);
                         // A null result leaves the current TournamentData as it was.
                         if (pvpTournamentData != null)
                         {
@@ -171,11 +171,11 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
+                        SubItemToken tournamentRatingToken = ProtoReader.StartSubItem(source);
                         // The rating object is merged with the one already on obj, as with the
                         // other single nested messages.
                         EloPlayer eloPlayer = UserProfileSerializer.Read(obj.TournamentRating, source);
-                        ProtoReader.EndSubItem(subItemToken3, source);
+                        ProtoReader.EndSubItem(tournamentRatingToken, source);
                         if ((object)eloPlayer != null)
                         {
                             obj.TournamentRating = eloPlayer;
@@ -373,11 +373,11 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken5 = ProtoReader.StartSubItem(source);
+                        SubItemToken questLogicDataToken = ProtoReader.StartSubItem(source);
                         // Quest logic data is merged into the existing instance and replaced only
                         // when non-null.
                         QuestLogicData questLogicData = UserProfileSerializer.Read(obj.QuestLogicData, source);
-                        ProtoReader.EndSubItem(subItemToken5, source);
+                        ProtoReader.EndSubItem(questLogicDataToken, source);
                         if (questLogicData != null)
                         {
                             obj.QuestLogicData = questLogicData;
@@ -392,14 +392,14 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken6 = ProtoReader.StartSubItem(source);
+                        SubItemToken pvpEnergyToken = ProtoReader.StartSubItem(source);
                         // A separate energy pool with the same shape as field 4. It is read
                         // through the same EnergyState overload.
-                        EnergyState energyState2 = UserProfileSerializer.Read(obj.PVPEnergy, source);
-                        ProtoReader.EndSubItem(subItemToken6, source);
-                        if ((object)energyState2 != null)
+                        EnergyState pvpEnergy = UserProfileSerializer.Read(obj.PVPEnergy, source);
+                        ProtoReader.EndSubItem(pvpEnergyToken, source);
+                        if ((object)pvpEnergy != null)
                         {
-                            obj.PVPEnergy = energyState2;
+                            obj.PVPEnergy = pvpEnergy;
                             continue;
                         }
                         continue;
@@ -411,10 +411,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken7 = ProtoReader.StartSubItem(source);
+                        SubItemToken pvpStateToken = ProtoReader.StartSubItem(source);
                         // PvP state is merged into the existing value.
                         PvpState pvpState = UserProfileSerializer.Read(obj.PvpState, source);
-                        ProtoReader.EndSubItem(subItemToken7, source);
+                        ProtoReader.EndSubItem(pvpStateToken, source);
                         if (pvpState != null)
                         {
                             obj.PvpState = pvpState;
@@ -564,11 +564,11 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken8 = ProtoReader.StartSubItem(source);
+                        SubItemToken winStatisticsToken = ProtoReader.StartSubItem(source);
                         // Win statistics are merged into the existing instance and assigned only
                         // when non-null.
                         WinStatistics winStatistics = UserProfileSerializer.Read(obj.WinStatistics, source);
-                        ProtoReader.EndSubItem(subItemToken8, source);
+                        ProtoReader.EndSubItem(winStatisticsToken, source);
                         if (winStatistics != null)
                         {
                             obj.WinStatistics = winStatistics;
@@ -660,12 +660,12 @@ public sealed partial class UserProfileSerializer : TypeModel
                         // String the values are packed into one length-delimited block. Any other
                         // wire type means one varint per header. Both paths append to the same
                         // list.
-                        List<CampaignEventType> list11 = obj.EventTypes ?? new List<CampaignEventType>();
+                        List<CampaignEventType> eventTypes = obj.EventTypes ?? new List<CampaignEventType>();
                         // This is the unpacked path. Each value has its own header, and the loop
                         // continues while headers for field 39 follow.
                         if (source.WireType != WireType.String)
                         {
-                            int num11 = source.FieldNumber;
+                            int eventTypesField = source.FieldNumber;
                             do
                             {
                                 // The numbers 0 to 22 map one-to-one onto the named
@@ -675,88 +675,88 @@ public sealed partial class UserProfileSerializer : TypeModel
                                 switch (eventTypeValue)
                                 {
                                     case 0:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_D;
+                                        eventType = CampaignEventType.EVENT_TYPE_D;
                                         break;
                                     case 1:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_NONE;
+                                        eventType = CampaignEventType.EVENT_TYPE_NONE;
                                         break;
                                     case 2:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_PER_DAY;
+                                        eventType = CampaignEventType.EVENT_TYPE_ONE_PER_DAY;
                                         break;
                                     case 3:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_GOD_BOARD;
+                                        eventType = CampaignEventType.EVENT_TYPE_GOD_BOARD;
                                         break;
                                     case 4:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE;
+                                        eventType = CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE;
                                         break;
                                     case 5:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_DICE_RANGE;
+                                        eventType = CampaignEventType.EVENT_TYPE_DICE_RANGE;
                                         break;
                                     case 6:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM;
+                                        eventType = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM;
                                         break;
                                     case 7:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK;
+                                        eventType = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK;
                                         break;
                                     case 8:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_TRAP_FIELD;
+                                        eventType = CampaignEventType.EVENT_TYPE_TRAP_FIELD;
                                         break;
                                     case 9:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_FREEZE_FIELD;
+                                        eventType = CampaignEventType.EVENT_TYPE_FREEZE_FIELD;
                                         break;
                                     case 10:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_CASHBACK;
+                                        eventType = CampaignEventType.EVENT_TYPE_COIN_CASHBACK;
                                         break;
                                     case 11:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_POSITION_FIX;
+                                        eventType = CampaignEventType.EVENT_TYPE_POSITION_FIX;
                                         break;
                                     case 12:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_4_MOVES;
+                                        eventType = CampaignEventType.EVENT_TYPE_ONLY_4_MOVES;
                                         break;
                                     case 13:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_5_MOVES;
+                                        eventType = CampaignEventType.EVENT_TYPE_ONLY_5_MOVES;
                                         break;
                                     case 14:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_6_MOVES;
+                                        eventType = CampaignEventType.EVENT_TYPE_ONLY_6_MOVES;
                                         break;
                                     case 15:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_PREDESTINATION;
+                                        eventType = CampaignEventType.EVENT_TYPE_PREDESTINATION;
                                         break;
                                     case 16:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_STAR_HUNTER;
+                                        eventType = CampaignEventType.EVENT_TYPE_STAR_HUNTER;
                                         break;
                                     case 17:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY;
+                                        eventType = CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY;
                                         break;
                                     case 18:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_DOUBLE_DICE;
+                                        eventType = CampaignEventType.EVENT_TYPE_DOUBLE_DICE;
                                         break;
                                     case 19:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM;
+                                        eventType = CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM;
                                         break;
                                     case 20:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM;
+                                        eventType = CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM;
                                         break;
                                     case 21:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM;
+                                        eventType = CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM;
                                         break;
                                     case 22:
-                                        campaignEventType1 = CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION;
+                                        eventType = CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(CampaignEventType), eventTypeValue);
                                         break;
                                 }
-                                // The value appended is campaignEventType1 as the switch left it.
+                                // The value appended is eventType as the switch left it.
                                 // Keep the mapping complete for every accepted number.
-                                list11.Add(campaignEventType1);
+                                eventTypes.Add(eventType);
                             }
-                            while (source.TryReadFieldHeader(num11));
+                            while (source.TryReadFieldHeader(eventTypesField));
                             continue;
                         }
                         // This is the packed path. The block's length bounds the reads, and
                         // HasSubValue returns false once the block is exhausted.
-                        SubItemToken subItemToken9 = ProtoReader.StartSubItem(source);
+                        SubItemToken eventTypesToken = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             // This mapping must stay identical to the unpacked one above, or the
@@ -765,83 +765,83 @@ public sealed partial class UserProfileSerializer : TypeModel
                             switch (eventTypeValue)
                             {
                                 case 0:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_D;
+                                    eventType = CampaignEventType.EVENT_TYPE_D;
                                     break;
                                 case 1:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_NONE;
+                                    eventType = CampaignEventType.EVENT_TYPE_NONE;
                                     break;
                                 case 2:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_PER_DAY;
+                                    eventType = CampaignEventType.EVENT_TYPE_ONE_PER_DAY;
                                     break;
                                 case 3:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_GOD_BOARD;
+                                    eventType = CampaignEventType.EVENT_TYPE_GOD_BOARD;
                                     break;
                                 case 4:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE;
+                                    eventType = CampaignEventType.EVENT_TYPE_COIN_MULTI_BETWEEN_RANGE;
                                     break;
                                 case 5:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_DICE_RANGE;
+                                    eventType = CampaignEventType.EVENT_TYPE_DICE_RANGE;
                                     break;
                                 case 6:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM;
+                                    eventType = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM;
                                     break;
                                 case 7:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK;
+                                    eventType = CampaignEventType.EVENT_TYPE_BUSINESS_ITEM_CASHBACK;
                                     break;
                                 case 8:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_TRAP_FIELD;
+                                    eventType = CampaignEventType.EVENT_TYPE_TRAP_FIELD;
                                     break;
                                 case 9:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_FREEZE_FIELD;
+                                    eventType = CampaignEventType.EVENT_TYPE_FREEZE_FIELD;
                                     break;
                                 case 10:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_COIN_CASHBACK;
+                                    eventType = CampaignEventType.EVENT_TYPE_COIN_CASHBACK;
                                     break;
                                 case 11:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_POSITION_FIX;
+                                    eventType = CampaignEventType.EVENT_TYPE_POSITION_FIX;
                                     break;
                                 case 12:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_4_MOVES;
+                                    eventType = CampaignEventType.EVENT_TYPE_ONLY_4_MOVES;
                                     break;
                                 case 13:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_5_MOVES;
+                                    eventType = CampaignEventType.EVENT_TYPE_ONLY_5_MOVES;
                                     break;
                                 case 14:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONLY_6_MOVES;
+                                    eventType = CampaignEventType.EVENT_TYPE_ONLY_6_MOVES;
                                     break;
                                 case 15:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_PREDESTINATION;
+                                    eventType = CampaignEventType.EVENT_TYPE_PREDESTINATION;
                                     break;
                                 case 16:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_STAR_HUNTER;
+                                    eventType = CampaignEventType.EVENT_TYPE_STAR_HUNTER;
                                     break;
                                 case 17:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY;
+                                    eventType = CampaignEventType.EVENT_TYPE_ONE_HUNDRED_LUCKY;
                                     break;
                                 case 18:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_DOUBLE_DICE;
+                                    eventType = CampaignEventType.EVENT_TYPE_DOUBLE_DICE;
                                     break;
                                 case 19:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM;
+                                    eventType = CampaignEventType.EVENT_TYPE_CONCRETE_VIOLET_ITEM;
                                     break;
                                 case 20:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM;
+                                    eventType = CampaignEventType.EVENT_TYPE_CONCRETE_GALAXY_ITEM;
                                     break;
                                 case 21:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM;
+                                    eventType = CampaignEventType.EVENT_TYPE_CONCRETE_IRIS_ITEM;
                                     break;
                                 case 22:
-                                    campaignEventType1 = CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION;
+                                    eventType = CampaignEventType.EVENT_TYPE_DIVINE_INTERVENTION;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(CampaignEventType), eventTypeValue);
                                     break;
                             }
-                            list11.Add(campaignEventType1);
+                            eventTypes.Add(eventType);
                         }
                         // Closing the sub-item returns the reader to the parent message after the
                         // packed block.
-                        ProtoReader.EndSubItem(subItemToken9, source);
+                        ProtoReader.EndSubItem(eventTypesToken, source);
                         continue;
 
                     case 40:
@@ -1061,15 +1061,13 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken12 = ProtoReader.StartSubItem(source);
-                        // Player statistics are merged into the existing instance. The extra local
-                        // holds the same reference before the null test.
+                        SubItemToken playerStatisticsToken = ProtoReader.StartSubItem(source);
+                        // Player statistics are merged into the existing instance.
                         PlayerStatistics playerStatistics = UserProfileSerializer.Read(obj.PlayerStatistics, source);
-                        ProtoReader.EndSubItem(subItemToken12, source);
-                        PlayerStatistics playerStatistics1 = playerStatistics;
-                        if (playerStatistics1 != null)
+                        ProtoReader.EndSubItem(playerStatisticsToken, source);
+                        if (playerStatistics != null)
                         {
-                            obj.PlayerStatistics = playerStatistics1;
+                            obj.PlayerStatistics = playerStatistics;
                             continue;
                         }
                         continue;
@@ -1081,13 +1079,13 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken13 = ProtoReader.StartSubItem(source);
+                        SubItemToken mkEnergyToken = ProtoReader.StartSubItem(source);
                         // A further energy pool, handled exactly like fields 4, 21 and 59.
-                        EnergyState energyState3 = UserProfileSerializer.Read(obj.MkEnergy, source);
-                        ProtoReader.EndSubItem(subItemToken13, source);
-                        if ((object)energyState3 != null)
+                        EnergyState mkEnergy = UserProfileSerializer.Read(obj.MkEnergy, source);
+                        ProtoReader.EndSubItem(mkEnergyToken, source);
+                        if ((object)mkEnergy != null)
                         {
-                            obj.MkEnergy = energyState3;
+                            obj.MkEnergy = mkEnergy;
                             continue;
                         }
                         continue;
@@ -1099,15 +1097,14 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken14 = ProtoReader.StartSubItem(source);
+                        SubItemToken mkTowerStateToken = ProtoReader.StartSubItem(source);
                         // Tower state is merged into the existing instance and assigned only when
                         // non-null.
                         MkTowerState mkTowerState = UserProfileSerializer.Read(obj.MkTowerState, source);
-                        ProtoReader.EndSubItem(subItemToken14, source);
-                        MkTowerState mkTowerState1 = mkTowerState;
-                        if (mkTowerState1 != null)
+                        ProtoReader.EndSubItem(mkTowerStateToken, source);
+                        if (mkTowerState != null)
                         {
-                            obj.MkTowerState = mkTowerState1;
+                            obj.MkTowerState = mkTowerState;
                             continue;
                         }
                         continue;
@@ -1140,14 +1137,14 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken15 = ProtoReader.StartSubItem(source);
+                        SubItemToken advertisementEnergyToken = ProtoReader.StartSubItem(source);
                         // The advertisement energy pool is merged into the existing EnergyState
                         // when present.
-                        EnergyState energyState4 = UserProfileSerializer.Read(obj.AdvertisementEnergy, source);
-                        ProtoReader.EndSubItem(subItemToken15, source);
-                        if ((object)energyState4 != null)
+                        EnergyState advertisementEnergy = UserProfileSerializer.Read(obj.AdvertisementEnergy, source);
+                        ProtoReader.EndSubItem(advertisementEnergyToken, source);
+                        if ((object)advertisementEnergy != null)
                         {
-                            obj.AdvertisementEnergy = energyState4;
+                            obj.AdvertisementEnergy = advertisementEnergy;
                             continue;
                         }
                         continue;
@@ -1198,15 +1195,14 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        SubItemToken subItemToken16 = ProtoReader.StartSubItem(source);
+                        SubItemToken tierFightStatisticsToken = ProtoReader.StartSubItem(source);
                         // Tier fight statistics are merged into the existing instance and assigned
                         // only when non-null.
                         OnTierFightStatistics tierFightStatistics = UserProfileSerializer.Read(obj.TierFightStatistics, source);
-                        ProtoReader.EndSubItem(subItemToken16, source);
-                        OnTierFightStatistics fightStatistics = tierFightStatistics;
-                        if (fightStatistics != null)
+                        ProtoReader.EndSubItem(tierFightStatisticsToken, source);
+                        if (tierFightStatistics != null)
                         {
-                            obj.TierFightStatistics = fightStatistics;
+                            obj.TierFightStatistics = tierFightStatistics;
                             continue;
                         }
                         continue;
@@ -1290,7 +1286,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 
                     // The field number is unknown to this type. AppendExtensionData stores its raw
                     // bytes on obj, so the field survives a later write of the same object instead
-                    // of being dropped. The cast requires SportsmanState to implement IExtensible.
+                    // of being dropped.
                     default:
                         if (obj == null)
                         {
@@ -1298,7 +1294,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                 }
             }
