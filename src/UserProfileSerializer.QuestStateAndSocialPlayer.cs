@@ -127,8 +127,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(questState5, source);
 						x = questState5;
 					}
-					bool revenueUsed = source.ReadBoolean();
-					x.CompleteRegistred = revenueUsed;
+					bool completeRegistred = source.ReadBoolean();
+					x.CompleteRegistred = completeRegistred;
 					continue;
 				}
 			}
@@ -501,9 +501,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (x == null)
 						{
-							S.SocialPlayer socialPlayer2 = new S.SocialPlayer();
-							ProtoBuf.ProtoReader.NoteObject(socialPlayer2, source);
-							x = socialPlayer2;
+							S.SocialPlayer socialPlayer = new S.SocialPlayer();
+							ProtoBuf.ProtoReader.NoteObject(socialPlayer, source);
+							x = socialPlayer;
 						}
 						string text = source.ReadString();
 						if (text != null)
@@ -516,9 +516,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (x == null)
 					{
-						S.SocialPlayer socialPlayer3 = new S.SocialPlayer();
-						ProtoBuf.ProtoReader.NoteObject(socialPlayer3, source);
-						x = socialPlayer3;
+						S.SocialPlayer socialPlayer = new S.SocialPlayer();
+						ProtoBuf.ProtoReader.NoteObject(socialPlayer, source);
+						x = socialPlayer;
 					}
 					string text = source.ReadString();
 					if (text != null)
@@ -531,9 +531,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (x == null)
 				{
-					S.SocialPlayer socialPlayer4 = new S.SocialPlayer();
-					ProtoBuf.ProtoReader.NoteObject(socialPlayer4, source);
-					x = socialPlayer4;
+					S.SocialPlayer socialPlayer = new S.SocialPlayer();
+					ProtoBuf.ProtoReader.NoteObject(socialPlayer, source);
+					x = socialPlayer;
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -545,9 +545,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 		// An empty message gives a new player with default values.
 		if (x == null)
 		{
-			S.SocialPlayer socialPlayer5 = new S.SocialPlayer();
-			ProtoBuf.ProtoReader.NoteObject(socialPlayer5, source);
-			x = socialPlayer5;
+			S.SocialPlayer socialPlayer = new S.SocialPlayer();
+			ProtoBuf.ProtoReader.NoteObject(socialPlayer, source);
+			x = socialPlayer;
 		}
 		return x;
 	}
