@@ -576,17 +576,16 @@ public sealed partial class UserProfileSerializer : TypeModel
 				// TryReadFieldHeader keeps consuming back-to-back copies of field 4, one
 				// WinWithStyleGroup each. A later non-adjacent field 4 re-enters this case and
 				// appends to the list rather than replacing it.
-				int num = source.FieldNumber;
+				int field = source.FieldNumber;
 				do
 				{
-					List<WinWithStyleGroup> winsWithStyleGroup = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes the nested Read create a fresh item for every element.
 					WinWithStyleGroup item = Read((WinWithStyleGroup)null, source);
 					ProtoReader.EndSubItem(token, source);
-					winsWithStyleGroup.Add(item);
+					list.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
+				while (source.TryReadFieldHeader(field));
 				continue;
 			}
 			case 7:
