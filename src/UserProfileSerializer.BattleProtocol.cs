@@ -285,12 +285,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 				int field = reader.FieldNumber;
 				do
 				{
-					List<BattleProtocolRecord> list = records;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each record starts from null, so every element is a fresh instance.
 					BattleProtocolRecord record = Read((BattleProtocolRecord)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(record);
+					records.Add(record);
 				}
 				while (reader.TryReadFieldHeader(field));
 				break;
@@ -338,7 +337,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 		BattleActionType action = obj.Action;
 		// An action whose number is 0 is not written. On read, Action then keeps the value the new
 		// record was constructed with.
-		if (action != 0)
+		if (action != BattleActionType.BAT_TACK)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			BattleActionType battleActionType = action;
@@ -444,7 +443,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 		BattleProtocolRecordResult result = obj.Result;
 		// The same zero rule applies: a result whose number is 0 is omitted, and reading leaves
 		// Result as constructed.
-		if (result != 0)
+		if (result != BattleProtocolRecordResult.NONE)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			BattleProtocolRecordResult battleProtocolRecordResult = result;
