@@ -25,8 +25,8 @@
         {
             global::S.PlayerChar result = default(global::S.PlayerChar);
             // This reads the bare Variant value, without a field header loop.
-            int fieldNumber = reader.ReadInt32();
-                switch (fieldNumber)
+            int value = reader.ReadInt32();
+                switch (value)
                 {
                     
                     case 0: result = global::S.PlayerChar.Warrior; break;
@@ -35,7 +35,7 @@
                     default:
                     // A wire number outside 0 to 2 throws, so a profile containing a newer
                     // character fails to load here.
-                    reader.ThrowEnumException(typeof(global::S.PlayerChar), fieldNumber);
+                    reader.ThrowEnumException(typeof(global::S.PlayerChar), value);
                     break;
                 }
             return result;
@@ -154,9 +154,9 @@
                                     // The element is always read from default, so every entry is
                                     // an independent object even if the stream repeats the same
                                     // values.
-                                    global::S.NameCountStruct obj2 = Read(default(global::S.NameCountStruct), reader);
+                                    global::S.NameCountStruct style = Read(default(global::S.NameCountStruct), reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(innerToken, reader);
-                                    val.Add(obj2);
+                                    val.Add(style);
                                 } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -180,9 +180,9 @@
                                 do
                                 {
                                     global::ProtoBuf.SubItemToken innerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::S.NameCountStruct obj2 = Read(default(global::S.NameCountStruct), reader);
+                                    global::S.NameCountStruct weapon = Read(default(global::S.NameCountStruct), reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(innerToken, reader);
-                                    val.Add(obj2);
+                                    val.Add(weapon);
                                 } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -223,14 +223,14 @@
         private static global::S.PointsDisplayType Read(global::S.PointsDisplayType obj, global::ProtoBuf.ProtoReader reader)
         {
             global::S.PointsDisplayType result = default(global::S.PointsDisplayType);
-            int fieldNumber = reader.ReadInt32();
-                switch (fieldNumber)
+            int value = reader.ReadInt32();
+                switch (value)
                 {
                     
                     // Only 0 is accepted; any other stored number throws.
                     case 0: result = global::S.PointsDisplayType.None; break;
                     default:
-                    reader.ThrowEnumException(typeof(global::S.PointsDisplayType), fieldNumber);
+                    reader.ThrowEnumException(typeof(global::S.PointsDisplayType), value);
                     break;
                 }
             return result;
@@ -241,13 +241,13 @@
             // base.
             if (((object)obj).GetType() != typeof(global::S.PvpOpponent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.PvpOpponent), ((object)obj).GetType());
             {
-                int tmp = obj.PlayerId;
+                int playerId = obj.PlayerId;
                 // PlayerId 0 is not written. An opponent with id 0 therefore serializes to an
                 // empty message and reads back as a new object with no id set.
-                if(tmp != 0)
+                if(playerId != 0)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(playerId, writer);
                 }
             }
             // This writes back any unknown fields captured when the object was read.
@@ -376,8 +376,7 @@
             if (((object)obj).GetType() != typeof(global::S.PvpState)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.PvpState), ((object)obj).GetType());
             if (obj.Opponents != null)
             {
-                System.Collections.Generic.List<global::S.PvpOpponent> tmp = obj.Opponents;
-                foreach (global::S.PvpOpponent subItem in tmp)
+                foreach (global::S.PvpOpponent subItem in obj.Opponents)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
@@ -414,9 +413,9 @@
                                 do
                                 {
                                     global::ProtoBuf.SubItemToken innerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::S.PvpOpponent obj2 = Read(default(global::S.PvpOpponent), reader);
+                                    global::S.PvpOpponent opponent = Read(default(global::S.PvpOpponent), reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(innerToken, reader);
-                                    val.Add(obj2);
+                                    val.Add(opponent);
                                 } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -514,9 +513,9 @@
                                 do
                                 {
                                     global::ProtoBuf.SubItemToken innerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::S.PvpPlayerData obj2 = Read(default(global::S.PvpPlayerData), reader);
+                                    global::S.PvpPlayerData player = Read(default(global::S.PvpPlayerData), reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(innerToken, reader);
-                                    val.Add(obj2);
+                                    val.Add(player);
                                 } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -618,8 +617,8 @@
         private static global::S.QuestClass Read(global::S.QuestClass obj, global::ProtoBuf.ProtoReader reader)
         {
             global::S.QuestClass result = default(global::S.QuestClass);
-            int fieldNumber = reader.ReadInt32();
-                switch (fieldNumber)
+            int value = reader.ReadInt32();
+                switch (value)
                 {
                     
                     case 0: result = global::S.QuestClass.Main; break;
@@ -627,7 +626,7 @@
                     case 2: result = global::S.QuestClass.Repeatable; break;
                     default:
                     // Unknown quest-class numbers throw instead of falling back to a default.
-                    reader.ThrowEnumException(typeof(global::S.QuestClass), fieldNumber);
+                    reader.ThrowEnumException(typeof(global::S.QuestClass), value);
                     break;
                 }
             return result;
