@@ -239,7 +239,7 @@
         {
             // An exact-type check: a derived PvpOpponent throws rather than being written as its
             // base.
-            if (((object)obj).GetType() != typeof(global::S.PvpOpponent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.PvpOpponent), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::S.PvpOpponent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.PvpOpponent), obj.GetType());
             {
                 int playerId = obj.PlayerId;
                 // PlayerId 0 is not written. An opponent with id 0 therefore serializes to an
@@ -373,7 +373,7 @@
         private static void Write(global::S.PvpState obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Writing stops with an exception for any subclass of PvpState.
-            if (((object)obj).GetType() != typeof(global::S.PvpState)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.PvpState), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::S.PvpState)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.PvpState), obj.GetType());
             if (obj.Opponents != null)
             {
                 foreach (global::S.PvpOpponent subItem in obj.Opponents)
@@ -651,10 +651,10 @@
                                 break;
                                 // The game-result wire numbers are 0 through 3, and None takes 3.
                                 // Read maps the same numbers back.
-                                case global::S.EloRatingGameResult.Victory: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                                case global::S.EloRatingGameResult.Defeat: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                                case global::S.EloRatingGameResult.Draw: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-                                case global::S.EloRatingGameResult.Undefined: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+                                case global::S.EloRatingGameResult.Victory: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                                case global::S.EloRatingGameResult.Defeat: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                                case global::S.EloRatingGameResult.Draw: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                                case global::S.EloRatingGameResult.Undefined: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                             }
                 }
             }
@@ -671,39 +671,39 @@
                             default:
                                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);
                                 break;
-                                case global::S.BattleActionType.BAT_TACK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                                case global::S.BattleActionType.BAT_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                                case global::S.BattleActionType.BAT_ROAR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-                                case global::S.BattleActionType.BAT_GROWL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-                                case global::S.BattleActionType.BAT_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-                                case global::S.BattleActionType.BAT_JUMP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-                                case global::S.BattleActionType.BAT_ACCELERATE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-                                case global::S.BattleActionType.BAT_BRAKE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
-                                case global::S.BattleActionType.BAT_RANGE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
-                                case global::S.BattleActionType.BAT_RANGE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
-                                case global::S.BattleActionType.BAT_NEUTRALIZE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
-                                case global::S.BattleActionType.BAT_WITHDRAW: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
-                                case global::S.BattleActionType.BAT_POWER_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
-                                case global::S.BattleActionType.BAT_POWER_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
-                                case global::S.BattleActionType.BAT_ACCURACY_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
+                                case global::S.BattleActionType.BAT_TACK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                                case global::S.BattleActionType.BAT_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                                case global::S.BattleActionType.BAT_ROAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                                case global::S.BattleActionType.BAT_GROWL: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                                case global::S.BattleActionType.BAT_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                                case global::S.BattleActionType.BAT_JUMP: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                                case global::S.BattleActionType.BAT_ACCELERATE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                                case global::S.BattleActionType.BAT_BRAKE: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                                case global::S.BattleActionType.BAT_RANGE_UP: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                                case global::S.BattleActionType.BAT_RANGE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                                case global::S.BattleActionType.BAT_NEUTRALIZE: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                                case global::S.BattleActionType.BAT_WITHDRAW: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                                case global::S.BattleActionType.BAT_POWER_UP: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                                case global::S.BattleActionType.BAT_POWER_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                                case global::S.BattleActionType.BAT_ACCURACY_UP: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                                 // Wire values 15 and 16 are never written, so 17 follows 14. Each
                                 // action keeps its own number and these must not shift, or saved
                                 // profiles would load the wrong action.
-                                case global::S.BattleActionType.BAT_ACCURACY_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer); break;
-                                case global::S.BattleActionType.BAT_VISIBLE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer); break;
-                                case global::S.BattleActionType.BAT_VISIBLE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer); break;
-                                case global::S.BattleActionType.BAT_SPECIAL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer); break;
-                                case global::S.BattleActionType.BAT_EXPLOSION: global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer); break;
-                                case global::S.BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED: global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer); break;
-                                case global::S.BattleActionType.BAT_SKILLTP_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer); break;
-                                case global::S.BattleActionType.BAT_CRITICAL_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer); break;
-                                case global::S.BattleActionType.BAT_SAFE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer); break;
-                                case global::S.BattleActionType.BAT_JUMP_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer); break;
-                                case global::S.BattleActionType.BAT_SUP_EX_COST_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, writer); break;
-                                case global::S.BattleActionType.BAT_SUP_EX_DISABLED: global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, writer); break;
-                                case global::S.BattleActionType.BAT_SUP_JUMP_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, writer); break;
-                                case global::S.BattleActionType.BAT_SUP_REPLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, writer); break;
-                                case global::S.BattleActionType.BAT_SUP_CHARGED_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, writer); break;
+                                case global::S.BattleActionType.BAT_ACCURACY_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+                                case global::S.BattleActionType.BAT_VISIBLE_UP: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+                                case global::S.BattleActionType.BAT_VISIBLE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+                                case global::S.BattleActionType.BAT_SPECIAL: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                                case global::S.BattleActionType.BAT_EXPLOSION: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+                                case global::S.BattleActionType.BAT_ABILITYUP_BECAUSE_PARTNER_DESTROYED: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+                                case global::S.BattleActionType.BAT_SKILLTP_UP: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+                                case global::S.BattleActionType.BAT_CRITICAL_UP: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+                                case global::S.BattleActionType.BAT_SAFE_UP: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+                                case global::S.BattleActionType.BAT_JUMP_UP: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_EX_COST_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_EX_DISABLED: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_JUMP_UP: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_REPLACE: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+                                case global::S.BattleActionType.BAT_SUP_CHARGED_UP: global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                             }
                 }
             }
