@@ -649,7 +649,7 @@
                             default:
                                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);
                                 break;
-                                // The game-result wire numbers are 0 through 3, and None takes 3.
+                                // The game-result wire numbers are 0 through 3, and Undefined takes 3.
                                 // Read maps the same numbers back.
                                 case global::S.EloRatingGameResult.Victory: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                                 case global::S.EloRatingGameResult.Defeat: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;

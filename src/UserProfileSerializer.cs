@@ -63,7 +63,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 
     /// <summary>
     /// None is written explicitly here as field 1. This differs from BattleActionType inside
-    /// BattleActionState, where None produces no bytes at all.
+    /// BattleActionState, where BAT_TACK produces no bytes at all.
     /// </summary>
     private static void Write(BattleActionFamily obj, ProtoWriter dest)
     {
@@ -96,7 +96,7 @@ public sealed partial class UserProfileSerializer : TypeModel
         // Only the exact type is accepted and a subclass throws, since this writer knows only the
         // two fields below and anything a subtype adds would not be written.
         if (obj.GetType() != typeof(BattleActionState)) ThrowUnexpectedSubtype(typeof(BattleActionState), obj.GetType());
-        // A Type of None writes nothing, so a reader sees no field 1 and keeps whatever Type its
+        // A Type of BAT_TACK writes nothing, so a reader sees no field 1 and keeps whatever Type its
         // target already holds. A false IsActivated is omitted the same way. For a Type member
         // with value 1 and IsActivated true, the bytes are 0x08 0x01 0x10 0x01. Extension data is
         // appended last, so fields this model does not know survive a read and write round trip.
