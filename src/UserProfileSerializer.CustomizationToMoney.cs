@@ -280,33 +280,33 @@ public sealed partial class UserProfileSerializer : TypeModel
             case 1:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.EloPlayer();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.EloPlayer();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt32(); obj.Rating = tmp; }
                 break;
             case 2:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.EloPlayer();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.EloPlayer();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt32(); obj.PlayedGames = tmp; }
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.EloPlayer();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.EloPlayer();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } source.AppendExtensionData(obj);
                 break;
         }
         if (obj == null)
         {
-            var __newValue = new global::S.EloPlayer();
-            ProtoReader.NoteObject(__newValue, source);
-            obj = __newValue;
+            var created = new global::S.EloPlayer();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -386,33 +386,33 @@ public sealed partial class UserProfileSerializer : TypeModel
             case 1:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.EnergyState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.EnergyState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt32(); obj.Amount = tmp; }
                 break;
             case 2:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.EnergyState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.EnergyState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt64(); obj.LastSpentTimestamp = tmp; }
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.EnergyState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.EnergyState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } source.AppendExtensionData(obj);
                 break;
         }
         if (obj == null)
         {
-            var __newValue = new global::S.EnergyState();
-            ProtoReader.NoteObject(__newValue, source);
-            obj = __newValue;
+            var created = new global::S.EnergyState();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -669,73 +669,73 @@ public sealed partial class UserProfileSerializer : TypeModel
             case 1:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadBoolean(); obj.ChallengeStarted = tmp; }
                 break;
             case 3:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt32(); obj.TotalWins = tmp; }
                 break;
             case 7:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt64(); obj.LeaderbardPoints = tmp; }
                 break;
             case 8:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadBoolean(); obj.BattleStarted = tmp; }
                 break;
             case 10:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadInt32(); obj.LastWinLeaderboardPointsBonus = tmp; }
                 break;
             case 11:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = obj.CollectedRevenues ?? new global::System.Collections.Generic.List<string>(); var oldField = fieldNumber; do { tmp.Add(source.ReadString()); } while (source.TryReadFieldHeader(oldField)); }
                 break;
             case 12:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } { var tmp = source.ReadBoolean(); obj.TowerCompleted = tmp; }
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newValue = new global::S.MkTowerState();
-                    ProtoReader.NoteObject(__newValue, source);
-                    obj = __newValue;
+                    var created = new global::S.MkTowerState();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 } source.AppendExtensionData(obj);
                 break;
         }
         if (obj == null)
         {
-            var __newValue = new global::S.MkTowerState();
-            ProtoReader.NoteObject(__newValue, source);
-            obj = __newValue;
+            var created = new global::S.MkTowerState();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
