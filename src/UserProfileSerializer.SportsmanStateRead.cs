@@ -272,10 +272,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                         }
                         // Single string fields are assigned only when ReadString returns non-null,
                         // so a null result leaves the previous value in place.
-                        string str1 = source.ReadString();
-                        if (str1 != null)
+                        string equippedWeapon = source.ReadString();
+                        if (equippedWeapon != null)
                         {
-                            obj.EquippedWeapon = str1;
+                            obj.EquippedWeapon = equippedWeapon;
                             continue;
                         }
                         continue;
@@ -307,10 +307,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str2 = source.ReadString();
-                        if (str2 != null)
+                        string name = source.ReadString();
+                        if (name != null)
                         {
-                            obj.Name = str2;
+                            obj.Name = name;
                             continue;
                         }
                         continue;
@@ -322,10 +322,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str3 = source.ReadString();
-                        if (str3 != null)
+                        string country = source.ReadString();
+                        if (country != null)
                         {
-                            obj.Country = str3;
+                            obj.Country = country;
                             continue;
                         }
                         continue;
@@ -337,10 +337,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str4 = source.ReadString();
-                        if (str4 != null)
+                        string banner = source.ReadString();
+                        if (banner != null)
                         {
-                            obj.Banner = str4;
+                            obj.Banner = banner;
                             continue;
                         }
                         continue;
@@ -429,10 +429,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str5 = source.ReadString();
-                        if (str5 != null)
+                        string currentTournamentId = source.ReadString();
+                        if (currentTournamentId != null)
                         {
-                            obj.CurrentTournamentId = str5;
+                            obj.CurrentTournamentId = currentTournamentId;
                             continue;
                         }
                         continue;
@@ -477,10 +477,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str6 = source.ReadString();
-                        if (str6 != null)
+                        string facebookOpponentId = source.ReadString();
+                        if (facebookOpponentId != null)
                         {
-                            obj.FacebookOpponentId = str6;
+                            obj.FacebookOpponentId = facebookOpponentId;
                             continue;
                         }
                         continue;
@@ -509,10 +509,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str7 = source.ReadString();
-                        if (str7 != null)
+                        string currentActionsSetId = source.ReadString();
+                        if (currentActionsSetId != null)
                         {
-                            obj.CurrentActionsSetId = str7;
+                            obj.CurrentActionsSetId = currentActionsSetId;
                             continue;
                         }
                         continue;
@@ -621,10 +621,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str8 = source.ReadString();
-                        if (str8 != null)
+                        string facebookId = source.ReadString();
+                        if (facebookId != null)
                         {
-                            obj.FacebookId = str8;
+                            obj.FacebookId = facebookId;
                             continue;
                         }
                         continue;
@@ -979,10 +979,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             ProtoReader.NoteObject(sportsmanState, source);
                             obj = sportsmanState;
                         }
-                        string str9 = source.ReadString();
-                        if (str9 != null)
+                        string lastVisitedTournamentId = source.ReadString();
+                        if (lastVisitedTournamentId != null)
                         {
-                            obj.LastVisitedTournamentId = str9;
+                            obj.LastVisitedTournamentId = lastVisitedTournamentId;
                             continue;
                         }
                         continue;
@@ -1232,10 +1232,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             obj = sportsmanState;
                         }
                         // A linked account id. It is set only when the string read is non-null.
-                        string str10 = source.ReadString();
-                        if (str10 != null)
+                        string playGamesId = source.ReadString();
+                        if (playGamesId != null)
                         {
-                            obj.PlayGamesId = str10;
+                            obj.PlayGamesId = playGamesId;
                             continue;
                         }
                         continue;
@@ -1248,10 +1248,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                             obj = sportsmanState;
                         }
                         // A linked account id. Null leaves the current value in place.
-                        string str11 = source.ReadString();
-                        if (str11 != null)
+                        string gameCenterId = source.ReadString();
+                        if (gameCenterId != null)
                         {
-                            obj.GameCenterId = str11;
+                            obj.GameCenterId = gameCenterId;
                             continue;
                         }
                         continue;
@@ -1265,10 +1265,10 @@ public sealed partial class UserProfileSerializer : TypeModel
                         }
                         // Home country is kept separate from Country in field 17. Each is set only
                         // by its own field number.
-                        string str12 = source.ReadString();
-                        if (str12 != null)
+                        string homeCountry = source.ReadString();
+                        if (homeCountry != null)
                         {
-                            obj.HomeCountry = str12;
+                            obj.HomeCountry = homeCountry;
                             continue;
                         }
                         continue;
